@@ -1,0 +1,310 @@
+using System;
+using Utilities;
+using Newtonsoft.Json;
+using System.Reflection;
+using System.Xml.Serialization;
+using System.Windows.Forms;
+using System.Threading.Tasks;
+using MiviTra.Common;
+using MiviTra.House.Model;
+using MiviTra.House.Main.WelretraAPI;
+using MiviTra.House.Main.Common;
+
+namespace MiviTra.House.Main
+{
+    /// <summary>
+    /// Main
+    /// </summary>
+    public partial class FrmMain : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+        private void barBtnSoft_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            string mess = "程序集版本：" + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString() + "\n";
+            mess += "文件版本：" + System.Windows.Forms.Application.ProductVersion.ToString() + "\n";
+            MsgBox.Message("当前软件版本号：" + mess);
+        }
+
+        #region  房地产业务
+
+
+        private void barItemLoan_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                using (FrmDKJSQ frm = new FrmDKJSQ())
+                {
+                    frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+                    frm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+                    frm.MaximizeBox = false;
+                    frm.MinimizeBox = false;
+                    frm.Width = 780;
+                    frm.Height = 617;
+                    frm.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        private void barItemTaxation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                using (FrmSFJSQ frm = new FrmSFJSQ())
+                {
+                    frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+                    frm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+                    frm.MaximizeBox = false;
+                    frm.MinimizeBox = false;
+                    frm.Width = 805;
+                    frm.Height = 448;
+                    frm.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        #endregion
+
+        #region  设计相关
+
+        private void barItemHouseTypeDesign_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                using (FrmHXT frm = new FrmHXT())
+                {
+                    frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+                    frm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+                    frm.MaximizeBox = false;
+                    frm.MinimizeBox = false;
+                    frm.Width = 1000;
+                    frm.Height = 620;
+                    frm.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+        #endregion
+
+        private async void FrmMain_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            if (MsgBox.Question("您确认要退出系统吗？", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
+            {
+                e.Cancel = true;
+                try
+                {
+                    //隐藏当前窗口
+                    this.Visible = false;
+                    timerSYNC.Enabled = false;
+                    //处理批量数据
+                    RunSYNC();
+                    await Task.Delay(3000);
+                    //退出
+                    LoginOut();
+                }
+                catch (Exception ex)
+                {
+                    LogHelper.WriteLog("FrmMain_FormClosing 退出失败!", ex);
+                }
+                finally
+                {
+                    //自杀！！！
+                    System.Diagnostics.Process.GetCurrentProcess().Kill();
+                }
+            }
+            else
+            {
+                e.Cancel = true;
+            }
+        }
+
+        public void RemoveFormClosingHandler()
+        {
+            this.FormClosing -= new FormClosingEventHandler(FrmMain_FormClosing);
+        }
+
+        /// <summary>
+        /// 退出
+        /// </summary>
+        private void LoginOut()
+        {
+            try
+            {
+                LogHelper.WriteLog(bgwSYNC.IsBusy.ToString());
+                if (!API.Loginout(GlobalData.LoginInfo.Token, GlobalData.LoginInfo.UserID))
+                {
+                    LogHelper.WriteLog("退出失败!");
+                    return;
+                }
+            }
+            catch (Exception ex)
+            {
+                LogHelper.WriteLog("退出失败!", ex);
+            }
+        }
+
+        #region 租赁管理
+
+        private void sBtnRentMass_Click(object sender, EventArgs e)
+        {
+            MsgBox.Message(this.Msg);
+        }
+
+        #endregion
+
+        #region 房源管理
+
+        private void sBtnTaskAdd_Click(object sender, EventArgs e)
+        {
+            MsgBox.Message(this.Msg);
+        }
+
+        private void sBtnTraking_Click(object sender, EventArgs e)
+        {
+            MsgBox.Message(this.Msg);
+        }
+
+        #endregion
+
+        #region 客户管理
+
+        private void sBtnHT_Click(object sender, EventArgs e)
+        {
+            MsgBox.Message(this.Msg);
+        }
+
+        private void btnYJFC_Click(object sender, EventArgs e)
+        {
+            MsgBox.Message(this.Msg);
+        }
+
+        #endregion
+
+        #region 楼盘管理
+
+        private void sBtnLMAdd_Click(object sender, EventArgs e)
+        {
+            MsgBox.Message(this.Msg);
+        }
+
+        private void sBtnLMHouse_Click(object sender, EventArgs e)
+        {
+            MsgBox.Message(this.Msg);
+        }
+
+        private void sBtnLMDT_Click(object sender, EventArgs e)
+        {
+            MsgBox.Message(this.Msg);
+        }
+
+        #endregion
+
+        #region  基础设置
+
+        private void barItemSetPower_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            using (FrmRole frmRole = new FrmRole())
+            {
+                frmRole.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+                frmRole.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+                frmRole.MaximizeBox = false;
+                frmRole.MinimizeBox = false;
+                frmRole.ShowDialog(this);
+            }
+        }
+
+        #endregion
+
+        #region 皮肤、字体设置
+        private void skinRibbonGalleryBarItem1_GalleryItemClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)
+        {
+            string skinName = e.Item.Caption;
+            if (!string.IsNullOrEmpty(skinName))
+            {
+
+                try
+                {
+                    ConfigHelper cHeper = new ConfigHelper(GlobalData.SettingFilePath);
+                    cHeper.SetConfigValue("SkinName", skinName);
+                }
+                catch (Exception ex)
+                {
+                    LogHelper.WriteLog(ex.GetType(), ex);
+                }
+            }
+        }
+
+        private void rgbitemsFontSize_GalleryItemClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)
+        {
+            try
+            {
+                string skinName = e.Item.Caption;
+
+                string fontsize = "9";
+
+                switch (skinName)
+                {
+                    case "默认":
+                        fontsize = "9";
+                        break;
+                    case "中等":
+                        fontsize = "11";
+                        break;
+                    case "超大":
+                        fontsize = "14";
+                        break;
+                }
+
+                GridViewSet.SetFontSizeSet(fontsize);
+
+                MsgBox.Message("设置成功，请刷新数据查看效果！");
+            }
+            catch (Exception ex)
+            {
+                LogHelper.WriteLog(ex.GetType(), ex);
+                MsgBox.Error("保存表格字体大小失败，可能您设置读写权限过高。");
+            }
+        }
+        #endregion
+
+        #region 函数方法
+
+        private void sBtnWeiXin_Click(object sender, EventArgs e)
+        {
+            WeiXin();
+        }
+
+        #endregion
+        private void barItemXFL_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            using (FrmThirdSync frm = new FrmThirdSync($"http://third-sync.vendor.example/xingfuli?companyid={GlobalData.LoginInfo.CompanyID}&token={GlobalData.LoginToken}"))
+            {
+                frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+                frm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+                frm.MaximizeBox = false;
+                frm.MinimizeBox = false;
+                frm.Width = 1000;
+                frm.Height = 620;
+                frm.ShowDialog(this);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

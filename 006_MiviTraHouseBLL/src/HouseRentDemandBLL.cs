@@ -1,0 +1,126 @@
+using Microsoft.Runtime.CompilerServices;
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Linq.Expressions;
+using System.Data;
+using System.Data.SqlServerCe;
+using MiviTra.Common;
+using MiviTra.House.Model;
+using MiviTra.House.IBLL;
+using MiviTra.House.DAL;
+using MiviTra.House.BLL.WelretraAPI;
+
+namespace MiviTra.House.BLL
+{
+    /// <summary>
+    /// Business rules for rental requests: local save first, then a best-effort push of the saved
+    /// row to the web service.
+    /// </summary>
+    public class HouseRentDemandBLL : BaseBLL<HouseRentDemand>, IHouseRentDemandBLL
+    {
+        public override bool Add(HouseRentDemand t)
+        {
+            bool ret = base.Add(t);
+            if (ret)
+            {
+                try
+                {
+                    // Not awaited, so the caller does not wait for the push; this catch only sees
+                    // exceptions thrown before the first await, and a later remote failure goes
+                    // unlogged.
+                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                }
+                catch (Exception ex)
+                {
+                    LogHelper.WriteLog("HouseRentDemandBLL.SyncData远程保存数据失败", ex);
+                }
+            }
+            // Reflects only the local save; a failed remote push never changes the result.
+            return ret;
+        }
+
+        public override bool Edit(HouseRentDemand t)
+        {
+            bool ret = base.Edit(t);
+            if (ret)
+            {
+                try
+                {
+                    // Same fire-and-forget push as Add, so an edit can succeed locally while the
+                    // server copy stays stale.
+                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                }
+                catch (Exception ex)
+                {
+                    LogHelper.WriteLog("HouseRentDemandBLL.SyncData远程保存数据失败", ex);
+                }
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// 软删除
+        /// </summary>
+        /// <param name="save">是否自动保存</param>
+        /// <param name="houseRentDemand">求租房源</param>
+        public bool SoftRemove(bool save, HouseRentDemand houseRentDemand)
+        {
+
+            try
+            {
+                // Soft delete keeps the row and flags it; LastUpdate moves so the change is seen
+                // as newer.
+                houseRentDemand.IsDelete = true;
+                houseRentDemand.LastUpdate = DateTimeHelper.GetMyClockNow();
+                // With save true the overridden Edit runs, which also pushes to the server;
+                // otherwise the two-argument overload is used and nothing is pushed here.
+                if (save)
+                    this.Edit(houseRentDemand);
+                else
+                    this.Edit(houseRentDemand, save);
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 同步单条求租数据
+        /// </summary>
+        public async System.Threading.Tasks.Task<bool> SyncData(HouseRentDemand model, string token, Guid userid)
+        {
+            try
+            {
+                var ds = new DataSet();
+                Guid houseRentDemandID = model.ID;
+                //求租房源
+                string cmdHouseRentDemand = "Select * from HouseRentDemand Where ID = @ID";
+                DataTable dtHouseSaleDemand = Sqlhelper.ExecuteDataTable(CommandType.Text, cmdHouseRentDemand,
+                    new SqlCeParameter("@ID", houseRentDemandID));
+                dtHouseSaleDemand.TableName = "HouseRentDemand";
+                // An ID with no local row yields an empty DataSet, which is still sent to the
+                // service.
+                if (dtHouseSaleDemand.Rows.Count > 0)
+                {
+                    ds.Tables.Add(dtHouseSaleDemand.Copy());
+                }
+                using (APISoapClient API = new APISoapClient())
+                {
+                    // The SOAP call is blocking, so it runs on a pool thread; the using block
+                    // keeps the client open until the awaited call returns.
+                    bool retval = await System.Threading.Tasks.Task.Factory.StartNew<bool>(() => API.SyncDataFromClient(token, userid, ds));
+                    return retval;
+                }
+
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+    }
+}

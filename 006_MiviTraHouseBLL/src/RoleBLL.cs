@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using System.Linq;
+using MiviTra.House.IBLL;
+
+namespace MiviTra.House.BLL
+{
+    public class RoleBLL : BaseBLL<Model.Role>, IRoleBLL
+    {
+        public List<Model.Role> GetCompanyRoleList(Model.Company comany)
+        {
+            return GetList(r => !r.IsDelete && (r.CompanyID == comany.CompanyID || r.CustomAdd == false), r => r.Sort, true).ToList();
+        }
+    }
+}
