@@ -1,0 +1,15 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using MiviTra.Common;
+
+namespace MiviTra.House.Main
+{
+    public partial class FrmDKJSQ : XtraForm
+    {
+        public FrmDKJSQ()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace MiviTra.House.Main
+{
+    partial class FrmRole
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.Name = "FrmRole";
+            this.ResumeLayout(false);
+        }
+    }
+}
