@@ -5,7 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using MiviTra.Common;
 using MiviTra.House.IBLL;
-using MiviTra.House.Main.WelretraAPI;
+using MiviTra.House.BLL.WelretraAPI;
 using MiviTra.House.Model;
 
 namespace MiviTra.House.Main

@@ -1,7 +1,7 @@
 using Feebool.UtilBox;
 using MiviTra.Common;
 using MiviTra.House.IBLL;
-using MiviTra.House.Main.WelretraAPI;
+using MiviTra.House.BLL.WelretraAPI;
 using MiviTra.House.Model;
 using MiviTra.House.SyncData;
 using System;

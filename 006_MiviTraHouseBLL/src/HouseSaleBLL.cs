@@ -1,0 +1,17 @@
+using System.Linq.Expressions;
+using MiviTra.House.Model;
+
+using MiviTra.House.DAL;
+using MiviTra.House.IBLL;
+using System.Data.Entity;
+
+namespace MiviTra.House.BLL
+{
+    /// <summary>
+    ///Model.HouseSale的BLL层，控制层
+    /// </summary>
+    public class HouseSaleBLL : BaseBLL<HouseSale>, IHouseSaleBLL
+    {
+      
+    }
+}

@@ -1,0 +1,8 @@
+using MiviTra.House.Model;
+
+namespace MiviTra.House.IBLL
+{
+    public interface ICollectVIPApplyBLL : IBaseBLL<CollectVIPApply>
+    {
+    }
+}
