@@ -27,7 +27,9 @@ namespace MiviTra.Common
                     g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     g.DrawImage(image, 0, 0, w, h);
                 }
-                bmp.Save(path, ImageFormat.Jpeg);
+                // Saved through a managed stream, so that under Mono MONO_IOMAP maps a path written with backslashes.
+                using (var fs = File.Create(path))
+                    bmp.Save(fs, ImageFormat.Jpeg);
             }
         }
     }
