@@ -377,7 +377,7 @@ namespace MiviTra.House.Main
             {
                 fitmentStatus = "中等装修";
             }
-            else if (decorationName.Contains("高"))
+            else if (decorationName.Contains("精"))
             {
                 fitmentStatus = "精装修";
             }

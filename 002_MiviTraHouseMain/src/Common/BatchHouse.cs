@@ -122,7 +122,7 @@ namespace MiviTra.House.Main.Common
             }
             catch (Exception e1)
             {
-                SetTaskStatus(TaskStatus.HasError, e1.Message);
+                SetTaskStatus(TaskStatus.失败, e1.Message);
             }
         }
 
@@ -134,17 +134,17 @@ namespace MiviTra.House.Main.Common
                 bool b = YZFCAPI.TranspondForSale(token, username, password, dt);
                 if (b)
                 {
-                    SetTaskStatus(TaskStatus.Success, "");
+                    SetTaskStatus(TaskStatus.完成, "");
                 }
                 else
                 {
                     // A false reply carries no reason, so the fixed remark "未知" is stored.
-                    SetTaskStatus(TaskStatus.HasError, "未知");
+                    SetTaskStatus(TaskStatus.失败, "未知");
                 }
             }
             catch (Exception e)
             {
-                SetTaskStatus(TaskStatus.HasError, e.Message);
+                SetTaskStatus(TaskStatus.失败, e.Message);
             }
         }
 
@@ -198,7 +198,7 @@ namespace MiviTra.House.Main.Common
             }
             catch (Exception e1)
             {
-                SetTaskStatus(TaskStatus.HasError, e1.Message);
+                SetTaskStatus(TaskStatus.失败, e1.Message);
             }
         }
 
@@ -257,7 +257,7 @@ namespace MiviTra.House.Main.Common
             }
             catch (Exception e)
             {
-                SetTaskStatus(TaskStatus.HasError, e.Message);
+                SetTaskStatus(TaskStatus.失败, e.Message);
             }
         }
 
@@ -271,16 +271,16 @@ namespace MiviTra.House.Main.Common
             {
                 if (e.Result)
                 {
-                    SetTaskStatus(TaskStatus.Success, "");
+                    SetTaskStatus(TaskStatus.完成, "");
                 }
                 else
                 {
-                    SetTaskStatus(TaskStatus.HasError, "未知");
+                    SetTaskStatus(TaskStatus.失败, "未知");
                 }
             }
             else
             {
-                SetTaskStatus(TaskStatus.HasError, e.Error.Message);
+                SetTaskStatus(TaskStatus.失败, e.Error.Message);
             }
         }
 
