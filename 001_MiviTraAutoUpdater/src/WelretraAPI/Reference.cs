@@ -98,4 +98,73 @@ namespace MiviTra.AutoUpdater.WelretraAPI
             this.fileName = fileName;
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SoftUpdater : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string zipFileUrlField;
+        
+        private string remarkField;
+        
+        private string versionField;
+        
+        private string executeFileField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string ZipFileUrl {
+            get {
+                return this.zipFileUrlField;
+            }
+            set {
+                this.zipFileUrlField = value;
+                this.RaisePropertyChanged("ZipFileUrl");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+                this.RaisePropertyChanged("Remark");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+                this.RaisePropertyChanged("Version");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string ExecuteFile {
+            get {
+                return this.executeFileField;
+            }
+            set {
+                this.executeFileField = value;
+                this.RaisePropertyChanged("ExecuteFile");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }
