@@ -36,7 +36,7 @@ namespace MiviTra.House.DAL
             modelBuilder.Entity<HouseRent>().HasRequired(t => t.Community).WithMany().WillCascadeOnDelete(false);
             // Removing a Role is blocked while users still hold it, instead of deleting those
             // users.
-            modelBuilder.Entity<DepartmentUser>().HasRequired(t => t.Role).WithMany(r=>r.DepartmentUsers).WillCascadeOnDelete(false);
+            modelBuilder.Entity<DepartmentUser>().HasOptional(t => t.Role).WithMany(r=>r.DepartmentUsers).WillCascadeOnDelete(false);
 
             // Blocks and communities must be removed before their District, because the delete
             // does not cascade.
