@@ -17,13 +17,13 @@ namespace MiviTra.House.BLL
     {
         public IQueryable<DepartmentUser> GetListFromServer(System.Linq.Expressions.Expression<Func<DepartmentUser, bool>> whereLambda, string condition = "")
         {
-            SyncList(GlobalData.LoginToken, GlobalData.LoginInfo.UserID, "DepartmentUser", condition);
+            SyncList(GlobalData.LoginToken, GlobalData.LoginInfo.UserID, "DepartmentUser", condition, null);
             return GetList(whereLambda).AsNoTracking();
         }
 
         public override DepartmentUser GetEntity(System.Linq.Expressions.Expression<Func<DepartmentUser, bool>> whereLambda)
         {
-            SyncList(GlobalData.LoginToken, GlobalData.LoginInfo.UserID, "DepartmentUser", "");
+            SyncList(GlobalData.LoginToken, GlobalData.LoginInfo.UserID, "DepartmentUser", "", null);
             return base.GetEntity(whereLambda);
         }
 
