@@ -30,9 +30,7 @@ namespace ServiceStandIn
             object result = null;
             string fault = null;
             object[] args = null;
-            if (method == null)
-                fault = "No operation " + op;
-            else
+            try
             {
                 ParameterInfo[] ps = method.GetParameters();
                 args = new object[ps.Length];
@@ -44,17 +42,15 @@ namespace ServiceStandIn
                     Type t = ps[i].ParameterType;
                     args[i] = el == null || (string)el.Attribute(Nil) == "true"
                         ? (t.IsValueType && Nullable.GetUnderlyingType(t) == null ? Activator.CreateInstance(t) : null)
-                        : Serializer(t, ps[i].Name).Deserialize(el.CreateReader());
+                        : Serializer(t, ps[i].Name).Deserialize(XmlReader.Create(new StringReader(el.ToString())));
                 }
-                try
-                {
-                    result = method.Invoke(service, args);
-                }
-                catch (TargetInvocationException ex)
-                {
-                    fault = ex.InnerException.Message;
-                    Console.WriteLine(op + ": " + ex.InnerException);
-                }
+                result = method.Invoke(service, args);
+            }
+            catch (Exception ex)
+            {
+                Exception inner = ex is TargetInvocationException ? ex.InnerException : ex;
+                fault = method == null ? "No operation " + op : inner.Message;
+                Console.WriteLine(op + ": " + inner);
             }
 
             var ms = new MemoryStream();
