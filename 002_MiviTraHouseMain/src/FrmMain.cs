@@ -222,6 +222,18 @@ namespace MiviTra.House.Main
             }
         }
 
+        private void barItemDict_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            using (FrmDict frmDict = new FrmDict())
+            {
+                frmDict.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+                frmDict.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+                frmDict.MaximizeBox = false;
+                frmDict.MinimizeBox = false;
+                frmDict.ShowDialog(this);
+            }
+        }
+
         #endregion
 
         #region 皮肤、字体设置
