@@ -96,7 +96,7 @@ namespace System.Data.SqlServerCe
                 if (op is CreateTableOperation create)
                 {
                     created.Add(create.Name);
-                    var lines = create.Columns.Select(Column).ToList();
+                    var lines = create.Columns.Select(c => Column(c, false)).ToList();
                     if (create.PrimaryKey != null) lines.Add("PRIMARY KEY (" + Names(create.PrimaryKey.Columns) + ")");
                     foreach (var fk in foreignKeys.Where(f => f.DependentTable == create.Name))
                         lines.Add("FOREIGN KEY (" + Names(fk.DependentColumns) + ") REFERENCES " + Quote(fk.PrincipalTable) + " (" + Names(fk.PrincipalColumns) + ")" + (fk.CascadeDelete ? " ON DELETE CASCADE" : ""));
@@ -110,7 +110,7 @@ namespace System.Data.SqlServerCe
                 else if (op is CreateIndexOperation index)
                     sql = "CREATE " + (index.IsUnique ? "UNIQUE " : "") + "INDEX " + Quote(Unqualified(index.Table) + "_" + index.Name) + " ON " + Quote(index.Table) + " (" + Names(index.Columns) + ")";
                 else if (op is AddColumnOperation add)
-                    sql = "ALTER TABLE " + Quote(add.Table) + " ADD COLUMN " + Column(add.Column);
+                    sql = "ALTER TABLE " + Quote(add.Table) + " ADD COLUMN " + Column(add.Column, true);
                 else if (op is HistoryOperation history)
                 {
                     statements.AddRange(history.CommandTrees.Select(t => new MigrationStatement { Sql = Inline(t) }));
@@ -123,12 +123,12 @@ namespace System.Data.SqlServerCe
             return statements;
         }
 
-        string Column(ColumnModel column)
+        string Column(ColumnModel column, bool adding)
         {
             string sql = Quote(column.Name) + " " + (column.StoreType ?? ProviderManifest.GetStoreType(column.TypeUsage).EdmType.Name);
             if (column.IsNullable == false) sql += " NOT NULL";
-            // A NOT NULL column added to a table with rows needs a default; CE's is the type's own.
-            object defaultValue = column.DefaultValue ?? (column.IsNullable == false ? column.ClrDefaultValue : null);
+            // A NOT NULL column added to a table with rows needs a default: the type's own.
+            object defaultValue = column.DefaultValue ?? (adding && column.IsNullable == false ? column.ClrDefaultValue : null);
             if (column.DefaultValueSql != null) sql += " DEFAULT (" + column.DefaultValueSql + ")";
             else if (defaultValue != null) sql += " DEFAULT " + Literal(defaultValue);
             return sql;
