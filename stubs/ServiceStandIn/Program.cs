@@ -6,6 +6,7 @@
 // Start: mono ServiceStandIn.exe [data folder] (default: ServiceStandIn.data beside the exe; a new
 // folder is filled from the seed ServiceStandIn.seed beside the exe).
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Reflection;
@@ -25,8 +26,9 @@ namespace ServiceStandIn
             if (!File.Exists(Path.Combine(DataDir, "accounts.json")))
                 CopyDir(Path.Combine(exeDir, "ServiceStandIn.seed"), DataDir);
 
-            var store = new Store(DataDir);
-            var api = new ApiService(store);
+            services["/api.asmx"] = new ApiService(new Store(DataDir));
+            services["/ws_yzfc.asmx"] = new PartnerService("WS_YZFC");
+            services["/ws_51maimaifang.asmx"] = new PartnerService("WS_51maimaifang");
             var listener = new HttpListener();
             listener.Prefixes.Add(Prefix);
             listener.Start();
@@ -35,18 +37,22 @@ namespace ServiceStandIn
             while (true)
             {
                 HttpListenerContext ctx = listener.GetContext();
-                ThreadPool.QueueUserWorkItem(_ => Handle(ctx, api));
+                ThreadPool.QueueUserWorkItem(_ => Handle(ctx));
             }
         }
 
-        static void Handle(HttpListenerContext ctx, ApiService api)
+        static readonly Dictionary<string, object> services = new Dictionary<string, object>();
+
+        static void Handle(HttpListenerContext ctx)
         {
             try
             {
                 string path = ctx.Request.Url.AbsolutePath;
                 string method = ctx.Request.HttpMethod;
-                if (method == "POST" && path.Equals("/API.asmx", StringComparison.OrdinalIgnoreCase))
-                    Soap.Handle(ctx, api);
+                if (ctx.Request.Url.Host == PartnerSite.Host)
+                    PartnerSite.Handle(ctx);
+                else if (method == "POST" && services.ContainsKey(path.ToLowerInvariant()))
+                    Soap.Handle(ctx, services[path.ToLowerInvariant()]);
                 else if (method == "GET" && path.StartsWith("/HousePic/", StringComparison.OrdinalIgnoreCase))
                     SendFile(ctx, Path.Combine(DataDir, "HousePic"), path.Substring("/HousePic/".Length));
                 else if (method == "GET" && path.StartsWith("/update/", StringComparison.OrdinalIgnoreCase))
