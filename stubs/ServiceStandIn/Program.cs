@@ -54,9 +54,9 @@ namespace ServiceStandIn
                 else if (method == "POST" && services.ContainsKey(path.ToLowerInvariant()))
                     Soap.Handle(ctx, services[path.ToLowerInvariant()]);
                 else if (method == "GET" && path.StartsWith("/HousePic/", StringComparison.OrdinalIgnoreCase))
-                    SendFile(ctx, Path.Combine(DataDir, "HousePic"), path.Substring("/HousePic/".Length));
+                    SendFile(ctx, Path.Combine(DataDir, "HousePic"), Uri.UnescapeDataString(path.Substring("/HousePic/".Length)));
                 else if (method == "GET" && path.StartsWith("/update/", StringComparison.OrdinalIgnoreCase))
-                    SendFile(ctx, Path.Combine(DataDir, "update"), path.Substring("/update/".Length));
+                    SendFile(ctx, Path.Combine(DataDir, "update"), Uri.UnescapeDataString(path.Substring("/update/".Length)));
                 else
                 {
                     ctx.Response.StatusCode = 404;
@@ -73,7 +73,7 @@ namespace ServiceStandIn
         /// <summary>Path of name (slashes or backslashes) under root; null when it leaves root.</summary>
         public static string FileUnder(string root, string name)
         {
-            string full = Path.GetFullPath(Path.Combine(root, Uri.UnescapeDataString(name).Replace('\\', '/').TrimStart('/')));
+            string full = Path.GetFullPath(Path.Combine(root, name.Replace('\\', '/').TrimStart('/')));
             return full.StartsWith(Path.GetFullPath(root) + Path.DirectorySeparatorChar) ? full : null;
         }
 
