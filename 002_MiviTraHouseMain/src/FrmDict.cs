@@ -169,6 +169,7 @@ namespace MiviTra.House.Main
                 fdta.CurrentDictType = DictType_bll.GetParent(this.currentDicttype);
 
                 fdta.ShowDialog(this);
+                this.TreeReload();
                 fdta.Dispose();
             }
         }
@@ -253,6 +254,7 @@ namespace MiviTra.House.Main
                 fda.MinimizeBox = false;
                 fda.CurrentDictType = this.currentDicttype;
                 fda.ShowDialog(this);
+                DataGridReload();
                 fda.Dispose();
             }
         }
