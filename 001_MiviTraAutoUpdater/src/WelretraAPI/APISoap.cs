@@ -2,7 +2,7 @@ namespace MiviTra.AutoUpdater.WelretraAPI {
     using System.Data;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="WelretraAPI.APISoap")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="WelretraAPI.APISoap")]
     public interface APISoap {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCount", ReplyAction="*")]
