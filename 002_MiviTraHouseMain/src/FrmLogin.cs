@@ -195,11 +195,11 @@ namespace MiviTra.House.Main
         {
             if (NetWorkHelper.ConnectInternet())
             {
-                LoginModel = LoginModel.Online;//联网
+                LoginModel = LoginModel.联网;//联网
             }
             else
             {
-                LoginModel = LoginModel.Offline;//单机模式
+                LoginModel = LoginModel.离线;//单机模式
             }
         }
 
@@ -236,7 +236,7 @@ namespace MiviTra.House.Main
                 }
                 //检查是否可以联网
                 CheckLoginModel();
-                if (LoginModel == LoginModel.Offline)
+                if (LoginModel == LoginModel.离线)
                 {
                     MsgBox.Warning(@"联网失败，请检查电脑是否能正常上网！");
                     return;
@@ -266,8 +266,12 @@ namespace MiviTra.House.Main
                 string location = string.Empty;
                 //在线登录
                 APISoapClient loginProxy = new APISoapClient();
-                loginProxy.UserLoginAsync(mobile, password, location, version, computerid);
-                loginProxy.UserLoginCompleted += API_UserLoginCompleted;
+                // Mono's WCF client leaves the out values of asynchronous calls empty, so the call runs on a worker.
+                string errMsg = null, loginInfo = null, memberGrade = null;
+                Exception error = null;
+                bool result = false;
+                await System.Threading.Tasks.Task.Run(() => { try { result = loginProxy.UserLogin(out errMsg, out loginInfo, out memberGrade, mobile, password, location, version, computerid); } catch (Exception err) { error = err; } });
+                API_UserLoginCompleted(loginProxy, new UserLoginCompletedEventArgs(new object[] { errMsg, loginInfo, memberGrade, result }, error, false, null));
             }
             catch (Exception ex)
             {

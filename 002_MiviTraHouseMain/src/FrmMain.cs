@@ -1,5 +1,4 @@
 using System;
-using Utilities;
 using Newtonsoft.Json;
 using System.Reflection;
 using System.Xml.Serialization;
@@ -7,7 +6,7 @@ using System.Windows.Forms;
 using System.Threading.Tasks;
 using MiviTra.Common;
 using MiviTra.House.Model;
-using MiviTra.House.Main.WelretraAPI;
+using MiviTra.House.BLL.WelretraAPI;
 using MiviTra.House.Main.Common;
 
 namespace MiviTra.House.Main
@@ -17,6 +16,69 @@ namespace MiviTra.House.Main
     /// </summary>
     public partial class FrmMain : DevExpress.XtraBars.Ribbon.RibbonForm
     {
+        APISoapClient API = new APISoapClient();
+
+        SyncDataHelper SyncHelper;
+
+        /// <summary>
+        /// 暂未开放的功能的提示
+        /// </summary>
+        string Msg = "该功能暂未开放，敬请期待！";
+
+        public FrmMain()
+        {
+            InitializeComponent();
+            SyncHelper = new SyncDataHelper();
+            timerSYNC.Enabled = true;
+        }
+
+        private void timerSYNC_Tick(object sender, EventArgs e)
+        {
+            if (!bgwSYNC.IsBusy)
+            {
+                bgwSYNC.RunWorkerAsync();
+            }
+        }
+
+        private void bgwSYNC_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            RunSYNC();
+        }
+
+        /// <summary>
+        /// 向服务器同步：新增和修改的数据、删除、图片；成功后记下本次同步时间
+        /// </summary>
+        public void RunSYNC()
+        {
+            try
+            {
+                ConfigHelper config = new ConfigHelper(GlobalData.SettingFilePath);
+                string last = config.GetConfigValue("LastSyncTime");
+                DateTime? lastSyncTime = string.IsNullOrEmpty(last) ? (DateTime?)null : DateTime.Parse(last, null, System.Globalization.DateTimeStyles.RoundtripKind);
+                DateTime syncTime = DateTimeHelper.GetMyClockNow();
+                bool success = SyncHelper.SyncToServerForAddUpdate(GlobalData.LoginInfo, lastSyncTime);
+                SyncHelper.SyncToServerForDelete(GlobalData.LoginInfo);
+                SyncHelper.SyncToServerForHouseImage(GlobalData.LoginInfo, lastSyncTime);
+                if (success)
+                {
+                    config.SetConfigValue("LastSyncTime", syncTime.ToString("o"));
+                }
+            }
+            catch (Exception ex)
+            {
+                LogHelper.WriteLog("RunSYNC 同步失败!", ex);
+            }
+        }
+
+        private void WeiXin()
+        {
+            using (FrmSubscription frm = new FrmSubscription(GlobalData.LoginInfo.UserID))
+            {
+                frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+                frm.ShowDialog(this);
+            }
+        }
+
         private void barBtnSoft_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string mess = "程序集版本：" + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString() + "\n";

@@ -77,16 +77,13 @@ namespace MiviTra.House.Main.Common
                 {
                     string jsonString = Newtonsoft.Json.JsonConvert.SerializeObject(syncTask);
 
-                    // This call returns at once; server or transport failures arrive in e.Error of
-                    // the completion handler, not in the catch below. An empty task list is still
-                    // sent.
-                    API.SyncDeleteFromLocalForBatchAsync(loginInfo.Token, loginInfo.UserID, jsonString);
-
-                    // Removing before adding keeps exactly one completion handler on the shared
-                    // client, however often this method is called, so each reply is processed
-                    // once.
-                    API.SyncDeleteFromLocalForBatchCompleted -= API_SyncDeleteFromLocalForBatchCompleted;
-                    API.SyncDeleteFromLocalForBatchCompleted += API_SyncDeleteFromLocalForBatchCompleted;
+                    // Mono's WCF client leaves the out values of asynchronous calls empty, so the
+                    // call is made synchronously (the sync runs on a worker) and its reply handed to
+                    // the completion handler; failures arrive in the catch below. An empty task list
+                    // is still sent.
+                    Guid[] listID;
+                    bool result = API.SyncDeleteFromLocalForBatch(out listID, loginInfo.Token, loginInfo.UserID, jsonString);
+                    API_SyncDeleteFromLocalForBatchCompleted(API, new SyncDeleteFromLocalForBatchCompletedEventArgs(new object[] { listID, result }, null, false, null));
 
                 }
 
