@@ -97,7 +97,7 @@ namespace MiviTra.House.Main
                             if (MsgBox.Question("发现新版本，请立即更新！") == DialogResult.OK)
                             {
                                 gotoUpdate = true;
-                                string autopUpdater = Application.StartupPath + @"\AutoUpdater.exe";
+                                string autopUpdater = Path.Combine(Application.StartupPath, "AutoUpdater.exe"); // Mono runs it from the path as given
                                 if (File.Exists(autopUpdater))
                                 {
                                     Process process = new Process();
@@ -151,7 +151,7 @@ namespace MiviTra.House.Main
                         string execFile = Updater.ExecuteFile;
                         if (MsgBox.Question("发现新版本，是否立即更新！") == DialogResult.OK)
                         {
-                            string autopUpdater = Application.StartupPath + @"\AutoUpdater.exe";
+                            string autopUpdater = Path.Combine(Application.StartupPath, "AutoUpdater.exe"); // Mono runs it from the path as given
                             if (File.Exists(autopUpdater))
                             {
                                 Process process = new Process();
