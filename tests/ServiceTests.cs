@@ -24,7 +24,7 @@ namespace MiviTra.House.Tests
     /// </summary>
     public class ServiceTests
     {
-        static LoginInfo SignIn()
+        internal static LoginInfo SignIn()
         {
             string errMsg, loginInfo, memberGrade;
             Assert.True(new APISoapClient().UserLogin(out errMsg, out loginInfo, out memberGrade, "13800000000", "123456", "", "1.0.0.0", "pc"));
