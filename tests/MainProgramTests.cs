@@ -32,37 +32,65 @@ namespace MiviTra.House.Tests
         }
 
         [Fact]
+        public void SignInRefusesAWrongPasswordWithTheServersMessageAndAcceptsTheRightOne()
+        {
+            UiThread.Run(() =>
+            {
+                GlobalData.SettingFilePath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "setting.xml");
+                GlobalData.EncKey = "MiviTra8";
+                using (var form = new FrmLogin())
+                using (var modals = new ModalDriver(null))
+                {
+                    form.Show();
+                    SignIn(form, "13800000000", "wrong");
+                    Assert.Equal(new[] { "登录密码错误！" }, modals.Messages);
+                    Assert.NotEqual(DialogResult.OK, form.DialogResult);
+
+                    SignIn(form, "13800000000", "123456");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Equal("测试经纪人", form.LoginInfo.Name);
+                    Assert.False(string.IsNullOrEmpty(form.LoginInfo.Token));
+                    Assert.False(form.MemberGrade.ViewVIP);
+                    Assert.Equal(LoginModel.联网, form.LoginModel);
+                }
+            });
+        }
+
+        [Fact]
         public void RunSyncSendsNewRowsPendingDeletesAndHouseImagesAndMarksThemDone()
         {
-            LoginInfo info = ServiceTests.SignIn();
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
-            GlobalData.SettingFilePath = Path.Combine(dir, "setting.xml");
-            GlobalData.HousePicRootDir = dir + Path.DirectorySeparatorChar;
-
-            var deptBLL = IOCFactory.GetBLLService<IDepartmentBLL>();
-            Company company = IOCFactory.GetBLLService<ICompanyBLL>().GetEntity(c => c.CompanyID == info.CompanyID);
-            var kept = new Department { Name = "新门店", CompanyID = info.CompanyID, Company = company };
-            var removed = new Department { Name = "撤店", CompanyID = info.CompanyID, Company = company };
-            Assert.True(deptBLL.Add(kept));
-            Assert.True(deptBLL.Add(removed));
-            Assert.True(deptBLL.Remove(removed));
-            string picture = Guid.NewGuid() + ".jpg";
-            File.WriteAllBytes(Path.Combine(dir, picture), new byte[] { 1, 2, 3 });
-            Assert.True(IOCFactory.GetBLLService<IHouseImageBLL>().Add(new HouseImage { HouseID = Guid.NewGuid(), Path = picture, UserID = info.UserID, LastUpdate = DateTime.Now }));
-
-            using (var form = new FrmMain())
+            UiThread.Run(() =>
             {
-                form.RunSYNC();
-            }
+                LoginInfo info = ServiceTests.SignIn();
+                string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                Directory.CreateDirectory(dir);
+                GlobalData.SettingFilePath = Path.Combine(dir, "setting.xml");
+                GlobalData.HousePicRootDir = dir + Path.DirectorySeparatorChar;
 
-            var api = new APISoapClient();
-            Assert.Single(api.GetSyncDataSetForSingleTable(info.Token, info.UserID, "Department", "DepartmentID='" + kept.DepartmentID + "'", "").Tables[0].Rows);
-            var deletes = JsonConvert.DeserializeObject<List<SyncDeleteDto>>(api.GetSyncDeleteList(info.Token, info.UserID, null));
-            Assert.Contains(deletes, d => d.TableName == "Department" && d.KeyValue == removed.DepartmentID);
-            Assert.Empty(api.GetImageListNeededUpload(info.Token, info.UserID, new[] { picture }));
-            Assert.DoesNotContain(new Synchronization().GetSyncTaskToServer(), t => t.KeyValue == removed.DepartmentID);
-            Assert.NotNull(new ConfigHelper(GlobalData.SettingFilePath).GetConfigValue("LastSyncTime"));
+                var deptBLL = IOCFactory.GetBLLService<IDepartmentBLL>();
+                Company company = IOCFactory.GetBLLService<ICompanyBLL>().GetEntity(c => c.CompanyID == info.CompanyID);
+                var kept = new Department { Name = "新门店", CompanyID = info.CompanyID, Company = company };
+                var removed = new Department { Name = "撤店", CompanyID = info.CompanyID, Company = company };
+                Assert.True(deptBLL.Add(kept));
+                Assert.True(deptBLL.Add(removed));
+                Assert.True(deptBLL.Remove(removed));
+                string picture = Guid.NewGuid() + ".jpg";
+                File.WriteAllBytes(Path.Combine(dir, picture), new byte[] { 1, 2, 3 });
+                Assert.True(IOCFactory.GetBLLService<IHouseImageBLL>().Add(new HouseImage { HouseID = Guid.NewGuid(), Path = picture, UserID = info.UserID, LastUpdate = DateTime.Now }));
+
+                using (var form = new FrmMain())
+                {
+                    form.RunSYNC();
+                }
+
+                var api = new APISoapClient();
+                Assert.Single(api.GetSyncDataSetForSingleTable(info.Token, info.UserID, "Department", "DepartmentID='" + kept.DepartmentID + "'", "").Tables[0].Rows);
+                var deletes = JsonConvert.DeserializeObject<List<SyncDeleteDto>>(api.GetSyncDeleteList(info.Token, info.UserID, null));
+                Assert.Contains(deletes, d => d.TableName == "Department" && d.KeyValue == removed.DepartmentID);
+                Assert.Empty(api.GetImageListNeededUpload(info.Token, info.UserID, new[] { picture }));
+                Assert.DoesNotContain(new Synchronization().GetSyncTaskToServer(), t => t.KeyValue == removed.DepartmentID);
+                Assert.NotNull(new ConfigHelper(GlobalData.SettingFilePath).GetConfigValue("LastSyncTime"));
+            });
         }
     }
 }

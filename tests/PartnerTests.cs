@@ -144,38 +144,41 @@ namespace MiviTra.House.Tests
         [Fact]
         public void FrmXmsMainPostsTheListingsFieldsAndNavigatesToTheRedirect()
         {
-            SignIn();
-            DictData parking = Dict("车位");
-            GlobalData.DictDataList = new[] { parking }.ToList();
-            HouseSale sale = Listing(IOCFactory.GetBLLService<IHouseSaleBLL>(), "精装修", "x.jpg");
-            IOCFactory.GetBLLService<IHouseFacilitesBLL>().Add(new HouseFacilites { HouseID = sale.HouseID, DictDataID = parking.DictDataID });
-            HouseRent rent = Listing(IOCFactory.GetBLLService<IHouseRentBLL>(), "豪华装修");
-            string posts = Path.Combine(Partners, "fc6868", "posts.json");
-
-            using (var form = new FrmXmsMain { Source = "welretra", PartnerId = "p1", Mobile = "13800000000" })
+            UiThread.Run(() =>
             {
-                form.Show();
-                var web = (Microsoft.Web.WebView2.WinForms.WebView2)typeof(FrmXmsMain).GetField("webView2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                foreach (bool isSale in new[] { true, false })
-                {
-                    if (isSale)
-                        form.HouseSaleImport(IOCFactory.GetBLLService<IHouseSaleBLL>().GetEntity(h => h.HouseID == sale.HouseID));
-                    else
-                        form.HouseRentImport(IOCFactory.GetBLLService<IHouseRentBLL>().GetEntity(h => h.HouseID == rent.HouseID));
-                    Application.DoEvents();
+                SignIn();
+                DictData parking = Dict("车位");
+                GlobalData.DictDataList = new[] { parking }.ToList();
+                HouseSale sale = Listing(IOCFactory.GetBLLService<IHouseSaleBLL>(), "精装修", "x.jpg");
+                IOCFactory.GetBLLService<IHouseFacilitesBLL>().Add(new HouseFacilites { HouseID = sale.HouseID, DictDataID = parking.DictDataID });
+                HouseRent rent = Listing(IOCFactory.GetBLLService<IHouseRentBLL>(), "豪华装修");
+                string posts = Path.Combine(Partners, "fc6868", "posts.json");
 
-                    JArray all = JArray.Parse(File.ReadAllText(posts));
-                    var post = (JObject)all.Last;
-                    Assert.Equal("http://fc6868.com/agentApi.do?api=house&id=" + all.Count, web.Source.ToString());
-                    Assert.Equal((isSale ? sale.HouseID : rent.HouseID).ToString(), (string)post["webBuildingId"]);
-                    Assert.Equal(isSale ? "0" : "1", (string)post["postType"]);
-                    Assert.Equal(isSale ? "精装修" : "豪华装修", (string)post["fitmentStatus"]);
-                    Assert.Equal("p1", (string)post["partnerId"]);
-                    Assert.Equal("文昌花园 " + (isSale ? "精装修" : "豪华装修") + " 3室2厅1卫 89平米", (string)post["title"]);
-                    Assert.Equal(isSale ? "http://127.0.0.1:18080/HousePic/x.jpg" : "", (string)post["s_pic"]);
-                    Assert.Equal(isSale ? "车位" : "", (string)post["equip"]);
+                using (var form = new FrmXmsMain { Source = "welretra", PartnerId = "p1", Mobile = "13800000000" })
+                {
+                    form.Show();
+                    var web = (Microsoft.Web.WebView2.WinForms.WebView2)typeof(FrmXmsMain).GetField("webView2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    foreach (bool isSale in new[] { true, false })
+                    {
+                        if (isSale)
+                            form.HouseSaleImport(IOCFactory.GetBLLService<IHouseSaleBLL>().GetEntity(h => h.HouseID == sale.HouseID));
+                        else
+                            form.HouseRentImport(IOCFactory.GetBLLService<IHouseRentBLL>().GetEntity(h => h.HouseID == rent.HouseID));
+                        Application.DoEvents();
+
+                        JArray all = JArray.Parse(File.ReadAllText(posts));
+                        var post = (JObject)all.Last;
+                        Assert.Equal("http://fc6868.com/agentApi.do?api=house&id=" + all.Count, web.Source.ToString());
+                        Assert.Equal((isSale ? sale.HouseID : rent.HouseID).ToString(), (string)post["webBuildingId"]);
+                        Assert.Equal(isSale ? "0" : "1", (string)post["postType"]);
+                        Assert.Equal(isSale ? "精装修" : "豪华装修", (string)post["fitmentStatus"]);
+                        Assert.Equal("p1", (string)post["partnerId"]);
+                        Assert.Equal("文昌花园 " + (isSale ? "精装修" : "豪华装修") + " 3室2厅1卫 89平米", (string)post["title"]);
+                        Assert.Equal(isSale ? "http://127.0.0.1:18080/HousePic/x.jpg" : "", (string)post["s_pic"]);
+                        Assert.Equal(isSale ? "车位" : "", (string)post["equip"]);
+                    }
                 }
-            }
+            });
         }
 
         /// <summary>Opens a window from the main window's handler and answers the address its browser shows.</summary>
@@ -202,15 +205,18 @@ namespace MiviTra.House.Tests
         [Fact]
         public void MainWindowOpensTheThirdSyncAndSubscriptionWindowsWithTheirAddresses()
         {
-            SignIn();
-            GlobalData.LoginToken = "t0k";
-            using (var main = new FrmMain())
+            UiThread.Run(() =>
             {
-                main.Show();
-                Assert.Equal("http://third-sync.vendor.example/xingfuli?companyid=" + GlobalData.LoginInfo.CompanyID + "&token=t0k",
-                    AddressOpenedBy(main, "barItemXFL_ItemClick", null));
-                Assert.Equal("http://wx.vendor.example/subscribe/?userid=" + GlobalData.LoginInfo.UserID, AddressOpenedBy(main, "sBtnWeiXin_Click", EventArgs.Empty));
-            }
+                SignIn();
+                GlobalData.LoginToken = "t0k";
+                using (var main = new FrmMain())
+                {
+                    main.Show();
+                    Assert.Equal("http://third-sync.vendor.example/xingfuli?companyid=" + GlobalData.LoginInfo.CompanyID + "&token=t0k",
+                        AddressOpenedBy(main, "barItemXFL_ItemClick", null));
+                    Assert.Equal("http://wx.vendor.example/subscribe/?userid=" + GlobalData.LoginInfo.UserID, AddressOpenedBy(main, "sBtnWeiXin_Click", EventArgs.Empty));
+                }
+            });
         }
     }
 }

@@ -35,61 +35,66 @@ namespace MiviTra.House.Tests
         [Fact]
         public void AddedPhotosAreSavedAsJpegsAndRemovedStoredOnesDeletedOnTheNextSave()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
-            Directory.CreateDirectory(dir);
-            string[] files = { dir + "a.png", dir + "b.png", dir + "c.png" };
-            foreach (string f in files)
-                using (var bmp = new Bitmap(400, 300)) bmp.Save(f);
-            GlobalData.LoginInfo = GlobalData.LoginInfo ?? new LoginInfo { UserID = Guid.NewGuid() };
-            GlobalData.CurrentCompany = GlobalData.CurrentCompany ?? new Company();
-            Func<HouseImage, string> local = r => dir + r.Path.Replace('\\', '/');
-
-            var list = new YNImageList(dir);
-            list.ImageListAdd(files);
-            Remove(list, Picture(list, 2));     // an added photo removed before saving is neither written nor reported
-            List<HouseImage> rows = list.SaveALL();
-
-            Assert.Equal(2, rows.Count);
-            Assert.Empty(list.ListRemove);
-            foreach (HouseImage r in rows)
+            UiThread.Run(() =>
             {
-                Assert.Equal(GlobalData.LoginInfo.UserID, r.UserID);
-                using (Image saved = Image.FromFile(local(r)))
-                    Assert.Equal(new Size(1200, 900), saved.Size);
-            }
+                string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
+                Directory.CreateDirectory(dir);
+                string[] files = { dir + "a.png", dir + "b.png", dir + "c.png" };
+                foreach (string f in files)
+                    using (var bmp = new Bitmap(400, 300)) bmp.Save(f);
+                GlobalData.LoginInfo = GlobalData.LoginInfo ?? new LoginInfo { UserID = Guid.NewGuid() };
+                GlobalData.CurrentCompany = GlobalData.CurrentCompany ?? new Company();
+                Func<HouseImage, string> local = r => dir + r.Path.Replace('\\', '/');
 
-            list.HouseImageList = rows;         // stored photos, read back from SaveDir
-            Assert.Equal(2, list.GetCurrentImages().Count(i => i.Width == 1200));
-            Remove(list, list.Controls.Find("pic" + rows[0].ID, true)[0]);
-            Assert.Empty(list.SaveALL());
-            Assert.Equal(new[] { rows[0].ID }, list.ListRemove);
-            Assert.False(File.Exists(local(rows[0])));
-            Assert.True(File.Exists(local(rows[1])));
+                var list = new YNImageList(dir);
+                list.ImageListAdd(files);
+                Remove(list, Picture(list, 2));     // an added photo removed before saving is neither written nor reported
+                List<HouseImage> rows = list.SaveALL();
+
+                Assert.Equal(2, rows.Count);
+                Assert.Empty(list.ListRemove);
+                foreach (HouseImage r in rows)
+                {
+                    Assert.Equal(GlobalData.LoginInfo.UserID, r.UserID);
+                    using (Image saved = Image.FromFile(local(r)))
+                        Assert.Equal(new Size(1200, 900), saved.Size);
+                }
+
+                list.HouseImageList = rows;         // stored photos, read back from SaveDir
+                Assert.Equal(2, list.GetCurrentImages().Count(i => i.Width == 1200));
+                Remove(list, list.Controls.Find("pic" + rows[0].ID, true)[0]);
+                Assert.Empty(list.SaveALL());
+                Assert.Equal(new[] { rows[0].ID }, list.ListRemove);
+                Assert.False(File.Exists(local(rows[0])));
+                Assert.True(File.Exists(local(rows[1])));
+            });
         }
 
         [Fact]
         public void AStoredPhotoMissingOnDiskIsFetchedFromTheServer()
         {
-            // The stand-in server (started by tests/before) serves what its data folder holds under /HousePic/.
-            string name = @"2020\1\3\" + Guid.NewGuid() + ".jpg";
-            string served = Path.Combine(Environment.GetEnvironmentVariable("STANDIN_DATA"), "HousePic", name.Replace('\\', '/'));
-            Directory.CreateDirectory(Path.GetDirectoryName(served));
-            using (var bmp = new Bitmap(64, 48)) bmp.Save(served);
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
-            GlobalData.CurrentCompany = GlobalData.CurrentCompany ?? new Company();
-            GlobalData.HousePicRootDir = dir;
-            GlobalData.HousePicRootDirForServer = "http://127.0.0.1:18080/HousePic/";
-
-            var list = new YNImageList(dir);
-            list.HouseImageList = new List<HouseImage> { new HouseImage { Path = name } };
-            for (int i = 0; i < 100 && list.GetCurrentImages()[0].Width != 64; i++)
+            UiThread.Run(() =>
             {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
+                // The stand-in server (started by tests/before) serves what its data folder holds under /HousePic/.
+                string name = @"2020\1\3\" + Guid.NewGuid() + ".jpg";
+                string served = Path.Combine(Environment.GetEnvironmentVariable("STANDIN_DATA"), "HousePic", name.Replace('\\', '/'));
+                Directory.CreateDirectory(Path.GetDirectoryName(served));
+                using (var bmp = new Bitmap(64, 48)) bmp.Save(served);
+                string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
+                GlobalData.CurrentCompany = GlobalData.CurrentCompany ?? new Company();
+                GlobalData.HousePicRootDir = dir;
+                GlobalData.HousePicRootDirForServer = "http://127.0.0.1:18080/HousePic/";
+                var list = new YNImageList(dir);
+                list.HouseImageList = new List<HouseImage> { new HouseImage { Path = name } };
+                for (int i = 0; i < 100 && list.GetCurrentImages()[0].Width != 64; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
 
-            Assert.Equal(64, list.GetCurrentImages()[0].Width);
-            Assert.True(File.Exists(dir + name.Replace('\\', '/')));
+                Assert.Equal(64, list.GetCurrentImages()[0].Width);
+                Assert.True(File.Exists(dir + name.Replace('\\', '/')));
+            });
         }
     }
 }

@@ -618,6 +618,10 @@ namespace MiviTra.Controls
             // The border is drawn straight on the control surface, so it lasts only until the next
             // repaint; MouseLeave invalidates to erase it.
             g.DrawRectangle(p, pb.ClientRectangle.X, pb.ClientRectangle.Y, pb.ClientRectangle.X + pb.ClientRectangle.Width, pb.ClientRectangle.Y + pb.ClientRectangle.Height);
+            // Released here: under Mono an undisposed window Graphics is freed later on the
+            // finalizer thread, which crashes X11.
+            p.Dispose();
+            g.Dispose();
             
         }
 
