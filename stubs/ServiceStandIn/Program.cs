@@ -47,6 +47,9 @@ namespace ServiceStandIn
         {
             try
             {
+                // One request a connection: Mono's listener now and then leaves a request on a
+                // kept-alive connection unanswered.
+                ctx.Response.KeepAlive = false;
                 string path = ctx.Request.Url.AbsolutePath;
                 string method = ctx.Request.HttpMethod;
                 if (ctx.Request.Url.Host == PartnerSite.Host)
