@@ -265,6 +265,39 @@ namespace MiviTra.House.Tests
         }
 
         [Fact]
+        public void GridFontSizeChosenInTheMainWindowReachesANewDictionaryGrid()
+        {
+            UiThread.Run(() =>
+            {
+                GlobalData.SettingFilePath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "setting.xml");
+                Func<float> cellFontSize = () =>
+                {
+                    using (var form = new FrmDict())
+                    {
+                        form.Show();
+                        var grid = Field<DevExpress.XtraGrid.GridControl>(form, "gridControlList");
+                        Assert.Equal(grid.DefaultCellStyle.Font.SizeInPoints, grid.ColumnHeadersDefaultCellStyle.Font.SizeInPoints);
+                        return grid.DefaultCellStyle.Font.SizeInPoints;
+                    }
+                };
+                float designer = cellFontSize();
+                using (var main = new FrmMain())
+                {
+                    Action<string> choose = caption => typeof(FrmMain).GetMethod("rgbitemsFontSize_GalleryItemClick", Own)
+                        .Invoke(main, new object[] { null, new DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs(new DevExpress.XtraBars.Ribbon.GalleryItem { Caption = caption }) });
+                    using (var driver = new ModalDriver(null, null))
+                    {
+                        choose("超大");
+                        Assert.Equal(14f, cellFontSize());
+                        choose("默认");
+                        Assert.Equal(designer, cellFontSize());
+                        Assert.Equal(new[] { "设置成功，请刷新数据查看效果！", "设置成功，请刷新数据查看效果！" }, driver.Messages);
+                    }
+                }
+            });
+        }
+
+        [Fact]
         public void DictionaryTypesAndEntriesAreAddedEditedAndDeletedThroughTheScreen()
         {
             UiThread.Run(() =>

@@ -69,6 +69,8 @@ namespace MiviTra.House.Main
             gridView1.Columns.AddRange(gridColumns);
 
             gridView1.OptionsCustomization.AllowFilter = false;
+
+            GridViewSet.SetFontByConfig(gridView1);
         }
 
         /// <summary>

@@ -63,6 +63,7 @@ namespace MiviTra.House.Main
             };
             gridView1.Columns.AddRange(gridColumns);
             gridView1.OptionsCustomization.AllowFilter = false;
+            GridViewSet.SetFontByConfig(gridView1);
         }
 
         /// <summary>
