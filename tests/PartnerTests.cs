@@ -120,6 +120,26 @@ namespace MiviTra.House.Tests
         }
 
         [Fact]
+        public void BatchHouseAsyncPushOfASecondHouseCarriesOnlyThatHousesImages()
+        {
+            SignIn();
+            Guid site = Guid.NewGuid();
+            AddBatchSet(site, "yzfc_test", "123456");
+            var batch = new BatchHouse();
+            foreach (string image in new[] { "first.jpg", "second.jpg" })
+            {
+                HouseSale house = Listing(IOCFactory.GetBLLService<IHouseSaleBLL>(), "精装修", image);
+                batch.BatchTask = new BatchTask { HouseID = house.HouseID, HouseInfo = house.InsideNumber, SiteID = site, SiteName = "扬州房产", UserID = GlobalData.LoginInfo.UserID };
+                IOCFactory.GetBLLService<IBatchTaskBLL>().Add(batch.BatchTask);
+                batch.YZFC_Batch_Start_Async();
+                JObject row = null;
+                for (DateTime end = DateTime.Now.AddSeconds(20); row == null && DateTime.Now < end; System.Threading.Thread.Sleep(100))
+                    row = Row("WS_YZFC", "TranspondForSale", house.InsideNumber);
+                Assert.Equal((string)row["SmallImage"], (string)row["HouseImages"]);
+            }
+        }
+
+        [Fact]
         public void BatchHouseForMMFChecksTheSiteAndPushesASaleAndARent()
         {
             SignIn();

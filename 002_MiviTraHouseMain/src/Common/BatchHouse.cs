@@ -165,15 +165,13 @@ namespace MiviTra.House.Main.Common
                 {
                     List<HouseImage> imageList = HouseImageBLL.GetList(d => d.HouseID == BatchTask.HouseID).ToList();
                     totalImageCount = imageList.Count;
+                    tableImagePath.Clear(); // each push starts with the slots of its own house
                     if (totalImageCount > 0)
                     {
                         foreach (HouseImage img in imageList)
                         {
                             string relativePath = img.Path;
                             string localpath = MiviTra.House.Model.GlobalData.HousePicRootDir + relativePath;
-                            // Dictionary.Add throws on a repeated key, so starting twice on the
-                            // same instance fails on the first image. The catch below records that
-                            // as HasError.
                             tableImagePath.Add(img.ID.ToString(), "");
                             if (File.Exists(localpath))
                             {
