@@ -57,6 +57,31 @@ namespace MiviTra.House.Tests
         }
 
         [Fact]
+        public void AcceptedUpdateWithNoUpdaterFoundLetsTheSignInGoOn()
+        {
+            string offer = Path.Combine(Environment.GetEnvironmentVariable("STANDIN_DATA"), "softupdater.json");
+            string kept = File.ReadAllText(offer);
+            File.WriteAllText(offer, kept.Replace("\"1.0.0.0\"", "\"9.0.0.0\""));
+            try
+            {
+                UiThread.Run(() =>
+                {
+                    using (var form = new FrmLogin())
+                    using (var modals = new ModalDriver(null, null))
+                    {
+                        form.Show();
+                        Assert.False(form.CheckUpdate(false));     // the test runner's folder holds no AutoUpdater.exe
+                        Assert.Equal(new[] { "发现新版本，请立即更新！", "没有找到更新程序！" }, modals.Messages);
+                    }
+                });
+            }
+            finally
+            {
+                File.WriteAllText(offer, kept);
+            }
+        }
+
+        [Fact]
         public void RunSyncSendsNewRowsPendingDeletesAndHouseImagesAndMarksThemDone()
         {
             UiThread.Run(() =>

@@ -197,6 +197,8 @@ namespace MiviTra.House.Tests
                         Assert.Equal(isSale ? "http://127.0.0.1:18080/HousePic/x.jpg" : "", (string)post["s_pic"]);
                         Assert.Equal(isSale ? "车位" : "", (string)post["equip"]);
                     }
+                    form.GotoXms();     // the back office, signed in by the partner key in its address
+                    Assert.StartsWith("https://fc6868.com/agentApi.do?api=main&source=welretra&partnerId=p1&mobile=13800000000&", web.Source.ToString());
                 }
             });
         }
@@ -232,7 +234,7 @@ namespace MiviTra.House.Tests
                 using (var main = new FrmMain())
                 {
                     main.Show();
-                    Assert.Equal("http://third-sync.vendor.example/xingfuli?companyid=" + GlobalData.LoginInfo.CompanyID + "&token=t0k",
+                    Assert.Equal("https://third-sync.vendor.example/xingfuli?companyid=" + GlobalData.LoginInfo.CompanyID + "&token=t0k",
                         AddressOpenedBy(main, "barItemXFL_ItemClick", null));
                     Assert.Equal("http://wx.vendor.example/subscribe/?userid=" + GlobalData.LoginInfo.UserID, AddressOpenedBy(main, "sBtnWeiXin_Click", EventArgs.Empty));
                 }

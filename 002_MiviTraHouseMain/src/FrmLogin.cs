@@ -96,15 +96,15 @@ namespace MiviTra.House.Main
                             string execFile = Updater.ExecuteFile;
                             if (MsgBox.Question("发现新版本，请立即更新！") == DialogResult.OK)
                             {
-                                gotoUpdate = true;
                                 string autopUpdater = Path.Combine(Application.StartupPath, "AutoUpdater.exe"); // Mono runs it from the path as given
                                 if (File.Exists(autopUpdater))
                                 {
+                                    gotoUpdate = true;
                                     Process process = new Process();
                                     process.StartInfo.Arguments = vCurrent.ToString();
                                     process.StartInfo.FileName = autopUpdater;
                                     process.Start();
-                                    Close();
+                                    Invoke(new Action(Close)); // CheckUpdate runs on a worker thread
                                 }
                                 else
                                 {

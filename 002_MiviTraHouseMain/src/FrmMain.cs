@@ -360,7 +360,7 @@ namespace MiviTra.House.Main
         #endregion
         private void barItemXFL_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (FrmThirdSync frm = new FrmThirdSync($"http://third-sync.vendor.example/xingfuli?companyid={GlobalData.LoginInfo.CompanyID}&token={GlobalData.LoginToken}"))
+            using (FrmThirdSync frm = new FrmThirdSync($"https://third-sync.vendor.example/xingfuli?companyid={GlobalData.LoginInfo.CompanyID}&token={GlobalData.LoginToken}"))
             {
                 frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
                 frm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;

@@ -132,8 +132,8 @@ namespace MiviTra.House.Main
         /// </summary>
         public void GotoXms()
         {
-            var url = "http://fc6868.com/agentApi.do?api=main";
-            var paraMeter = string.Format("&source={0}&partnerId={1}&mobile={2}&md5={3}&partnerUserId={4}&initPwd={5}&initName={6}",Source,PartnerId,Mobile,Md5,PartnerUserId,InitPwd,InitName);
+            var url = "https://fc6868.com/agentApi.do?api=main";
+            var paraMeter = string.Format("&source={0}&partnerId={1}&mobile={2}&md5={3}&partnerUserId={4}&initPwd={5}&initName={6}", new[] { Source, PartnerId, Mobile, Md5, PartnerUserId, InitPwd, InitName }.Select(v => (object)Uri.EscapeDataString(v ?? "")).ToArray());
             var newUrl = url + paraMeter;
             this.webView2.Source = new Uri(newUrl);
         }
@@ -170,10 +170,10 @@ namespace MiviTra.House.Main
                 request.CookieContainer = co;
                 request.ContentType = "application/x-www-form-urlencoded";
                 request.ContentLength = bytePost.Length;
-                request.Accept = "Accept:text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
+                request.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
                 request.Headers["Accept-Language"] = "zh-CN,zh;q=0.";
                 request.Headers["Accept-Charset"] = "GBK,utf-8;q=0.7,*;q=0.3";
-                request.UserAgent = "User-Agent:Mozilla/5.0 (Windows NT 5.1) AppleWebKit/535.1 (KHTML, like Gecko) Chrome/14.0.835.202 Safari/535.1";
+                request.UserAgent = "Mozilla/5.0 (Windows NT 5.1) AppleWebKit/535.1 (KHTML, like Gecko) Chrome/14.0.835.202 Safari/535.1";
                 request.KeepAlive = true;
 
                 using (Stream stream = request.GetRequestStream())

@@ -40,7 +40,7 @@ namespace MiviTra.House.Main.Common
         /// <summary>
         /// Fields marshal in declared order, so moving one shifts every later offset.
         /// </summary>
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 16)]
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 17)]
         public Int16[] Reserved;
         public Int16 NumberLinkCollectionNodes;
         public Int16 NumberInputButtonCaps;
