@@ -46,9 +46,8 @@ namespace MiviTra.House.BLL
             {
                 try
                 {
-                    // SyncData is not awaited, so this try only catches exceptions raised before
-                    // its first await; errors from the upload itself are never logged here.
-                    this.SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                    // SyncData is not awaited; a failure of its task is logged by the continuation.
+                    this.SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID).ContinueWith(task => LogHelper.WriteLog("BusinessTrackingBLL.SyncData远程保存数据失败", task.Exception.InnerException), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 catch (Exception ex)
                 {
@@ -65,7 +64,7 @@ namespace MiviTra.House.BLL
             {
                 try
                 {
-                    this.SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                    this.SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID).ContinueWith(task => LogHelper.WriteLog("BusinessTrackingBLL.SyncData远程保存数据失败", task.Exception.InnerException), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 catch (Exception ex)
                 {
@@ -98,7 +97,7 @@ namespace MiviTra.House.BLL
                 // away, and only a saved change triggers the remote sync in Edit.
                 if (save)
                 {
-                    this.Edit(entity);
+                    return this.Edit(entity);
                 }
                 else
                 {

@@ -34,7 +34,7 @@ namespace MiviTra.House.BLL
             {
                 try
                 {
-                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID).ContinueWith(task => MiviTra.Common.LogHelper.WriteLog("DepartmentUserBLL.SyncData远程保存数据失败", task.Exception.InnerException), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 catch (Exception ex)
                 {
@@ -51,7 +51,7 @@ namespace MiviTra.House.BLL
             {
                 try
                 {
-                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID).ContinueWith(task => MiviTra.Common.LogHelper.WriteLog("DepartmentUserBLL.SyncData远程保存数据失败", task.Exception.InnerException), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 catch (Exception ex)
                 {
@@ -225,7 +225,7 @@ namespace MiviTra.House.BLL
                 deptUser.LastUpdate = DateTimeHelper.GetMyClockNow();
                 if (save)
                 {
-                    Edit(deptUser);
+                    return Edit(deptUser);
                 }
                 else
                 {
@@ -274,7 +274,8 @@ namespace MiviTra.House.BLL
                     ids.Add(paramName);
                     parameters.Add(new SqlCeParameter(paramName, model.UserID));
                 }
-                string strIDs = null;
+                // With no users the list is NULL, which matches no row, so nothing is synced.
+                string strIDs = "NULL";
                 if (ids.Count > 0)
                 {
                     strIDs = string.Join(",", ids);

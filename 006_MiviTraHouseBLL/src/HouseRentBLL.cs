@@ -31,8 +31,8 @@ namespace MiviTra.House.BLL
                 try
                 {
                     // Not awaited: the local result is returned while deletion exchange and upload
-                    // run on; later failures are not caught here.
-                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                    // run on; a failure of the task is logged by the continuation.
+                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID).ContinueWith(task => LogHelper.WriteLog("HouseRentBLL.SyncData远程保存数据失败", task.Exception.InnerException), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 catch (Exception ex)
                 {
@@ -49,7 +49,7 @@ namespace MiviTra.House.BLL
             {
                 try
                 {
-                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID).ContinueWith(task => LogHelper.WriteLog("HouseRentBLL.SyncData远程保存数据失败", task.Exception.InnerException), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 catch (Exception ex)
                 {
@@ -91,7 +91,7 @@ namespace MiviTra.House.BLL
                 // With save true the overridden Edit runs and triggers a full sync; otherwise
                 // nothing is pushed here.
                 if (save)
-                    this.Edit(houseRent);
+                    return this.Edit(houseRent);
                 else
                     this.Edit(houseRent, save);
 

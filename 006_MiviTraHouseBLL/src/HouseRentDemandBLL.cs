@@ -25,10 +25,9 @@ namespace MiviTra.House.BLL
             {
                 try
                 {
-                    // Not awaited, so the caller does not wait for the push; this catch only sees
-                    // exceptions thrown before the first await, and a later remote failure goes
-                    // unlogged.
-                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                    // Not awaited, so the caller does not wait for the push; a failure of the task
+                    // is logged by the continuation.
+                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID).ContinueWith(task => LogHelper.WriteLog("HouseRentDemandBLL.SyncData远程保存数据失败", task.Exception.InnerException), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 catch (Exception ex)
                 {
@@ -47,8 +46,8 @@ namespace MiviTra.House.BLL
                 try
                 {
                     // Same fire-and-forget push as Add, so an edit can succeed locally while the
-                    // server copy stays stale.
-                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID);
+                    // server copy stays stale; the failure is logged.
+                    SyncData(t, GlobalData.LoginToken, GlobalData.LoginInfo.UserID).ContinueWith(task => LogHelper.WriteLog("HouseRentDemandBLL.SyncData远程保存数据失败", task.Exception.InnerException), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 catch (Exception ex)
                 {
@@ -75,7 +74,7 @@ namespace MiviTra.House.BLL
                 // With save true the overridden Edit runs, which also pushes to the server;
                 // otherwise the two-argument overload is used and nothing is pushed here.
                 if (save)
-                    this.Edit(houseRentDemand);
+                    return this.Edit(houseRentDemand);
                 else
                     this.Edit(houseRentDemand, save);
 
