@@ -108,11 +108,11 @@ namespace MiviTra.House.Model
 
         /// <summary>
         /// Name is required by validation, but an unsaved or unvalidated role can still have a null
-        /// Name, and then this throws a NullReferenceException.
+        /// Name, and then this returns an empty string.
         /// </summary>
         public override string ToString()
         {
-            return Name.ToString();
+            return Name ?? string.Empty;
         }
     }
 }
