@@ -25,10 +25,12 @@ namespace MiviTra.AutoUpdater
         {
             try
             {
-                SevenZipExtractor extractor = new SevenZipExtractor(zipFilePath);
-                // Returns true only after extraction finishes; failures propagate to the caller
-                // instead of returning false.
-                extractor.ExtractArchive(extractDirPath);
+                using (SevenZipExtractor extractor = new SevenZipExtractor(zipFilePath))
+                {
+                    // Returns true only after extraction finishes; failures propagate to the caller
+                    // instead of returning false.
+                    extractor.ExtractArchive(extractDirPath);
+                }
                
                 return true;
             }

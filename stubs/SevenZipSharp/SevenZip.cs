@@ -15,7 +15,7 @@ namespace SevenZip
         }
     }
 
-    public class SevenZipExtractor
+    public class SevenZipExtractor : System.IDisposable
     {
         private readonly string archiveFullName;
 
@@ -41,6 +41,11 @@ namespace SevenZip
                     entry.ExtractToFile(path, true);
                 }
             }
+        }
+
+        /// <summary>The archive is opened and closed by ExtractArchive, so nothing is held here.</summary>
+        public void Dispose()
+        {
         }
     }
 }
