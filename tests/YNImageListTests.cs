@@ -67,6 +67,56 @@ namespace MiviTra.House.Tests
                 Assert.Equal(new[] { rows[0].ID }, list.ListRemove);
                 Assert.False(File.Exists(local(rows[0])));
                 Assert.True(File.Exists(local(rows[1])));
+
+                ((ToolStripMenuItem)typeof(YNImageList).GetField("tsmiImageClear", Own).GetValue(list)).PerformClick();
+                Assert.Empty(list.SaveALL());       // 清空所有 removes the stored photos too
+                Assert.Contains(rows[1].ID, list.ListRemove);
+                Assert.False(File.Exists(local(rows[1])));
+            });
+        }
+
+        // The folder dialog's 确定 with the given folder.
+        static Action<Form> Choose(string folder)
+        {
+            return f =>
+            {
+                ((FolderBrowserDialog)f.GetType().GetField("owner", Own).GetValue(f)).SelectedPath = folder;
+                f.DialogResult = DialogResult.OK;
+            };
+        }
+
+        static List<string> Export(YNImageList list, string folder)
+        {
+            using (var driver = new ModalDriver(Choose(folder), null))
+            {
+                ((Button)typeof(YNImageList).GetField("btnExport", Own).GetValue(list)).PerformClick();
+                return driver.Messages;
+            }
+        }
+
+        [Fact]
+        public void APhotoFromAKnownSiteStaysShownAfterSavingAndAFailedExportIsReported()
+        {
+            UiThread.Run(() =>
+            {
+                string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
+                GlobalData.LoginInfo = GlobalData.LoginInfo ?? new LoginInfo { UserID = Guid.NewGuid() };
+                var photo = new Bitmap(800, 600);
+                using (Graphics g = Graphics.FromImage(photo))
+                {
+                    g.Clear(Color.Gray);
+                    g.FillRectangle(Brushes.White, 600, 530, 190, 60);     // 搜房网's watermark box
+                }
+                var list = new YNImageList(dir);
+                list.ImageListAdd(new Image[] { photo }, "搜房网");
+                HouseImage row = list.SaveALL().Single();
+
+                using (var saved = new Bitmap(dir + row.Path.Replace('\\', '/')))
+                    Assert.NotEqual(Color.White.ToArgb(), saved.GetPixel(1042, 840).ToArgb());
+                Assert.Equal(800, list.GetCurrentImages()[0].Width);       // the shown photo is still whole
+                Assert.Equal(new[] { "导出成功！共计图片1张!" }, Export(list, dir + "export"));
+                Assert.True(File.Exists(dir + "export/" + row.ID + ".jpg"));
+                Assert.Equal(new[] { "图片导出失败！" }, Export(list, "/proc"));   // a folder that nobody may write into
             });
         }
 
@@ -85,15 +135,17 @@ namespace MiviTra.House.Tests
                 GlobalData.HousePicRootDir = dir;
                 GlobalData.HousePicRootDirForServer = "http://127.0.0.1:18080/HousePic/";
                 var list = new YNImageList(dir);
-                list.HouseImageList = new List<HouseImage> { new HouseImage { Path = name } };
-                for (int i = 0; i < 100 && list.GetCurrentImages()[0].Width != 64; i++)
+                list.HouseImageList = new List<HouseImage> { new HouseImage { Path = name },
+                    new HouseImage { Path = GlobalData.HousePicRootDirForServer + name.Replace('\\', '/') } };     // a web address
+                for (int i = 0; i < 100 && list.GetCurrentImages().Any(p => p.Width != 64); i++)
                 {
                     Application.DoEvents();
                     Thread.Sleep(50);
                 }
 
-                Assert.Equal(64, list.GetCurrentImages()[0].Width);
+                Assert.All(list.GetCurrentImages(), p => Assert.Equal(64, p.Width));
                 Assert.True(File.Exists(dir + name.Replace('\\', '/')));
+                Assert.Equal(new[] { "导出成功！共计图片2张!" }, Export(list, dir + "export"));
             });
         }
     }

@@ -29,11 +29,12 @@ namespace MiviTra.Controls
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(YNImageList));
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.btnExport = new DevExpress.XtraEditors.SimpleButton();
             this.btnAddImages = new DevExpress.XtraEditors.SimpleButton();
-            this.cmsHouseImage = new System.Windows.Forms.ContextMenuStrip();
+            this.cmsHouseImage = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tsmiImageAdd = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiImageRemove = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiImageClear = new System.Windows.Forms.ToolStripMenuItem();

@@ -122,12 +122,16 @@ namespace MiviTra.Controls
                             // added ones are written.
                             if (img.Append)
                             {
-                                // The record is added before the file is written, so it stays in
-                                // the result even if the write below throws.
-                                images.Add(himg);
                                 Image image = img.Image;
                                 //去除水印
-                                ImageHelper.MakeThumbPhoto(ClearWater(image, img.Website, img.URL), fullpath, 1200, 1000, "W");
+                                Image clear = ClearWater(image, img.Website, img.URL);
+                                ImageHelper.MakeThumbPhoto(clear, fullpath, 1200, 1000, "W");
+                                if (clear != image)
+                                {
+                                    clear.Dispose();
+                                }
+                                // The record is added only once its file is written.
+                                images.Add(himg);
                             }
                         }
                         catch(Exception ex)
@@ -210,8 +214,7 @@ namespace MiviTra.Controls
                     break;
             }
 
-            // A site not listed leaves the size at zero, so the photo comes back unchanged and is
-            // not disposed.
+            // A site not listed leaves the size at zero, so the photo comes back unchanged.
             if (wid == 0 || height == 0)
             {
                 return originalImage;
@@ -219,7 +222,9 @@ namespace MiviTra.Controls
 
             try
             {
-                Image<Rgb, byte> img2 = new Image<Rgb, byte>(new Bitmap(originalImage));
+                Bitmap source = new Bitmap(originalImage);
+                Image<Rgb, byte> img2 = new Image<Rgb, byte>(source);
+                source.Dispose();
 
                 //生成水印区域的掩码
                 Bitmap bmp = new Bitmap(img2.Width,img2.Height);
@@ -239,10 +244,12 @@ namespace MiviTra.Controls
                 CvInvoke.cvInpaint(img2.Ptr, binaryImg.Ptr, clearwaterimg.Ptr, 0, INPAINT_TYPE.CV_INPAINT_TELEA);//使用修复函数
                 bmp.Dispose();
                 binaryImg.Dispose();
-                // On success the caller's image is disposed here and a new bitmap is returned, so
-                // callers must use only the returned image afterwards.
-                originalImage.Dispose();
-                return clearwaterimg.ToBitmap();//返回修复之后的图像
+                img2.Dispose();
+                // On success a new bitmap is returned and the caller's image, still shown, is left
+                // alone; the caller disposes the returned one.
+                Bitmap result = clearwaterimg.ToBitmap();
+                clearwaterimg.Dispose();
+                return result;//返回修复之后的图像
             }
             catch (Exception ex)
             {
@@ -307,7 +314,8 @@ namespace MiviTra.Controls
                 // This rebuilds the view from houseimagelist, disposing the old images and
                 // removing their panels first. Paths containing "http" are downloaded as they are.
                 // Other paths are read from _savedir, or fetched from the server when the file is
-                // missing. Any exception ends binding silently and leaves the later images out.
+                // missing. Any exception ends binding, is logged and shown, and leaves the later
+                // images out.
                 ImageListTempClear();
                 var listuser = GlobalData.CurrentCompany.DepartmentList.Where(d => !d.IsDelete).SelectMany(x => x.DepartmentUsers).ToList();
 
@@ -354,8 +362,10 @@ namespace MiviTra.Controls
                     AppendPictureBox(ynimg, txt);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                LogHelper.WriteLog(ex.GetType(), ex);
+                MsgBox.Message(ex.Message);
             }
         }
 
@@ -381,18 +391,21 @@ namespace MiviTra.Controls
                              if (e.Error != null)
                              {
                                  ynimg.Image = Properties.Resources.nopic;
+                                 var failedbox = flowLayoutPanel1.Controls.Find("pic" + ynimg.ID.ToString(), true);
+                                 if (failedbox.Length > 0)
+                                 {
+                                     (failedbox[0] as PictureBox).Image = ynimg.Image;
+                                 }
                                  return;
                              }
 
-                             using (MemoryStream m = new MemoryStream(e.Result))
-                             {
-                                 ynimg.Image = Image.FromStream(m);
+                             // The MemoryStream stays open, as GDI+ needs it for the lifetime of the image.
+                             ynimg.Image = Image.FromStream(new MemoryStream(e.Result));
 
-                                 var picturebox = flowLayoutPanel1.Controls.Find("pic" + ynimg.ID.ToString(), true);
-                                 if (picturebox.Length > 0)
-                                 {
-                                     (picturebox[0] as PictureBox).Image = ynimg.Image;
-                                 }
+                             var picturebox = flowLayoutPanel1.Controls.Find("pic" + ynimg.ID.ToString(), true);
+                             if (picturebox.Length > 0)
+                             {
+                                 (picturebox[0] as PictureBox).Image = ynimg.Image;
                              }
                          });
 
@@ -464,6 +477,11 @@ namespace MiviTra.Controls
             {
                 //生成加载失败图片
                 ynimg.Image = Properties.Resources.nopic;
+                var picturebox = flowLayoutPanel1.Controls.Find("pic" + ynimg.ID.ToString(), true);
+                if (picturebox.Length > 0)
+                {
+                    (picturebox[0] as PictureBox).Image = ynimg.Image;
+                }
 
                 // A failed download can leave a partial file. Deleting it keeps the next bind,
                 // which only checks File.Exists, from loading it as if it were complete.
@@ -732,8 +750,8 @@ namespace MiviTra.Controls
         }
 
         /// <summary>
-        /// Stored images are not flagged for removal here, so a later SaveALL deletes no files for
-        /// them.
+        /// Stored images are not flagged for removal here (this is for rebinding; ImageListClear
+        /// flags them), so a later SaveALL deletes no files for them.
         /// </summary>
         private void ImageListTempClear()
         {
@@ -752,7 +770,8 @@ namespace MiviTra.Controls
 
         public void ImageListClear()
         {
-            ImageListTempClear();
+            // Each photo goes as by 删除选中, so the stored ones are flagged for SaveALL.
+            ImageListTemp.ToList().ForEach(ImageListRemove);
         }
 
         private void btnAddImages_Click(object sender, EventArgs e)
@@ -817,7 +836,7 @@ namespace MiviTra.Controls
 
             //导出图片
             int imgcount = 0;
-            // Flagged images are skipped. The first failed image throws out of the click handler.
+            // Flagged images are skipped. The first failed image is reported and ends the export.
             foreach (YNImage img in ImageListTemp)
             {
                 if (!img.Remove)
@@ -828,9 +847,11 @@ namespace MiviTra.Controls
                         ExportImage(filepath, img);
                         imgcount++;
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        throw new Exception("图片导出失败！");
+                        LogHelper.WriteLog(ex.GetType(), ex);
+                        MsgBox.Message("图片导出失败！");
+                        return;
                     }
                 }
             }
