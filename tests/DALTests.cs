@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlServerCe;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading;
 using MiviTra.House.DAL;
 using MiviTra.House.Model;
 using Xunit;
@@ -124,6 +126,24 @@ namespace MiviTra.House.Tests
         }
 
         [Fact]
+        public void ARemovalAfterAPendingInsertLeavesNoTask()
+        {
+            Login();
+            var type = new DictType { Name = "楼层" };
+            using (var db = new HouseContext())
+            {
+                db.DictType.Add(type);
+                db.SaveChanges();
+                var sync = new DBActionForSync(db);
+                sync.DBActionAdd(db.Entry(type));
+                db.DictType.Remove(type);
+                sync.DBActionRemove(db.Entry(type));
+                db.SaveChanges();
+            }
+            Assert.Empty(Tasks(type.DictTypeID).Rows);
+        }
+
+        [Fact]
         public void SyncSqlRunsWithItsDateDiffFilter()
         {
             DateTime lastSync = DateTime.Now.AddDays(-1);
@@ -144,6 +164,74 @@ namespace MiviTra.House.Tests
             DataRow only = dt.Rows.Cast<DataRow>().Single();
             Assert.Equal(newer, (Guid)only["DictTypeID"]);
             Assert.Equal("住宅", only["Name"]);
+        }
+
+        static KeyValuePair<string, SqlCeParameter[]> InsertType(Guid id, string name, int seq)
+        {
+            return new KeyValuePair<string, SqlCeParameter[]>("insert into [DictType]([DictTypeID],[Name],[Seq],[CustomAdd],[IsDelete],[LastUpdate])values(@p0,@p1,@p2,@p3,@p4,@p5)",
+                new[] { new SqlCeParameter("@p0", id), new SqlCeParameter("@p1", name), new SqlCeParameter("@p2", seq), new SqlCeParameter("@p3", false), new SqlCeParameter("@p4", false), new SqlCeParameter("@p5", DateTime.Now) });
+        }
+
+        [Fact]
+        public void ABatchWithAFailingStatementThrowsAndWritesNothing()
+        {
+            Guid first = Guid.NewGuid(), twice = Guid.NewGuid();
+            var batch = new List<KeyValuePair<string, SqlCeParameter[]>> { InsertType(first, "朝向", 0), InsertType(twice, "朝向", 0), InsertType(twice, "朝向", 0) };
+            Assert.ThrowsAny<Exception>(() => Sqlhelper.ExecuteBatchSql(batch));
+            Assert.Equal(0, Sqlhelper.GetCount("DictType", string.Format("DictTypeID in ('{0}','{1}')", first, twice)));
+        }
+
+        /// <summary>Connections that the action opens on this thread and leaves open.</summary>
+        static int LeftOpen(Action action)
+        {
+            var open = new HashSet<object>();
+            int thread = Thread.CurrentThread.ManagedThreadId;
+            SQLiteConnectionEventHandler count = (s, e) =>
+            {
+                if (Thread.CurrentThread.ManagedThreadId != thread) return;
+                if (e.EventType == SQLiteConnectionEventType.Opened) open.Add(s);
+                if (e.EventType == SQLiteConnectionEventType.Closed) open.Remove(s);
+            };
+            SQLiteConnection.Changed += count;
+            try { action(); }
+            finally { SQLiteConnection.Changed -= count; }
+            return open.Count;
+        }
+
+        [Fact]
+        public void TransactionHelpersCloseOnlyTheConnectionsTheyOpen()
+        {
+            Guid id = Guid.NewGuid();
+            Assert.Equal(0, LeftOpen(() => Sqlhelper.ExecuteNonQuery((SqlCeTransaction)null, CommandType.Text, InsertType(id, "用途", 0).Key, InsertType(id, "用途", 0).Value)));
+            Assert.Equal(0, LeftOpen(() => Sqlhelper.ExecuteDataset((SqlCeTransaction)null, CommandType.Text, "SELECT * FROM DictType WHERE DictTypeID=@id", new SqlCeParameter("@id", id))));
+
+            Guid inTran = Guid.NewGuid();
+            using (var conn = new SqlCeConnection(Sqlhelper.ConnectionString))
+            {
+                conn.Open();
+                SqlCeTransaction tran = conn.BeginTransaction();
+                Sqlhelper.ExecuteNonQuery(tran, CommandType.Text, InsertType(inTran, "用途", 0).Key, InsertType(inTran, "用途", 0).Value);
+                using (SqlCeDataReader rdr = Sqlhelper.ExecuteReader(tran, CommandType.Text, "SELECT Name FROM DictType WHERE DictTypeID=@id", new SqlCeParameter("@id", inTran)))
+                    Assert.True(rdr.Read());
+                tran.Commit();
+            }
+            Assert.Equal(1, Sqlhelper.GetCount("DictType", string.Format("DictTypeID='{0}'", inTran)));
+        }
+
+        [Fact]
+        public void PageListReadsTheAskedPageWithItsCounts()
+        {
+            string name = "页" + Guid.NewGuid().ToString("N");
+            var batch = new List<KeyValuePair<string, SqlCeParameter[]>>();
+            for (int i = 1; i <= 5; i++) batch.Add(InsertType(Guid.NewGuid(), name, i));
+            Sqlhelper.ExecuteBatchSql(batch);
+
+            int pagecount, recordcount;
+            string outsql;
+            DataSet ds = Sqlhelper.getPageList("DictType", "Seq", 2, 2, "Seq", 1, "Name='" + name + "'", "DictTypeID", out pagecount, out recordcount, out outsql);
+            Assert.Equal(new long[] { 3, 2 }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["Seq"])));
+            Assert.Equal(5, recordcount);
+            Assert.Equal(3, pagecount);
         }
     }
 }

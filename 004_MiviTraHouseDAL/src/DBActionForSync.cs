@@ -132,10 +132,12 @@ namespace MiviTra.House.DAL
                 string tableName = entityKey.EntitySetName;
                 //关键字
                 string keyName = entityKey.EntityKeyValues[0].Key;
-                if (InSyncTable(tableName))
+                // A pending task for the key is merged first: an unsent Add is cancelled and an
+                // Update becomes the delete, so no second task is queued for them.
+                if (InSyncTable(tableName) && !TaskExistAndProcess(keyName, keyValue, SyncAction.Remove))
                 {
-                    // Remove bypasses SyncTaskAdd and its merging, and goes through the context,
-                    // so it lands only if the context is saved afterwards.
+                    // A new Remove task goes through the context, so it lands only if the context
+                    // is saved afterwards.
                     SyncTask syncTask = new SyncTask();
                     syncTask.SyncAction = SyncAction.Remove;
                     syncTask.TableName = tableName;

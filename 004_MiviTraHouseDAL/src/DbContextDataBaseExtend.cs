@@ -20,14 +20,14 @@ namespace MiviTra.House.DAL
             try
             {
                 //打开数据库链接
-                SqlCeConnection conn = new SqlCeConnection();
+                using SqlCeConnection conn = new SqlCeConnection();
                 //构建数据库连接字符串
                 conn.ConnectionString = db.Connection.ConnectionString;
                 if (conn.State != ConnectionState.Open)
                 {
                     conn.Open();
                 }
-                SqlCeCommand cmd = new SqlCeCommand();
+                using SqlCeCommand cmd = new SqlCeCommand();
                 //塞入连接
                 cmd.Connection = conn;
                 cmd.CommandText = sql;
@@ -41,12 +41,13 @@ namespace MiviTra.House.DAL
                     }
                 }
                 //创建一个数据适配器
-                var dap = new SqlCeDataAdapter(cmd);
+                using var dap = new SqlCeDataAdapter(cmd);
                 //创建一个数据集
                 var data = new DataTable();
                 //将数据适配器之中的数据塞入数据集
                 dap.Fill(data);
-                // The connection closes only on success; when Fill throws, it stays open.
+                // The connection, command and adapter are disposed as the block is left, also when
+                // Fill throws.
                 conn.Close();
                 return data;
             }

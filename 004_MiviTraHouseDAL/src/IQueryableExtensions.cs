@@ -23,9 +23,8 @@ namespace MiviTra.House.DAL
             {
                 return dbQuery.Include(path);
             }
-            // Queries that are not DbQuery return null, not the unchanged query, so callers must
-            // check.
-            return null;
+            // Queries that are not DbQuery come back unchanged, so further operators can follow.
+            return queryable;
         }
 
         public static IQueryable<TEntity> Include<TEntity>(this IQueryable<TEntity> queryable, Expression<Func<TEntity, object>> path) where TEntity : class

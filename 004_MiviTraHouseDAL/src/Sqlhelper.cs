@@ -40,8 +40,7 @@ namespace MiviTra.House.DAL
         /// <returns>操作影响记录数</returns>
         public static int ExecuteNonQuery(CommandType commandType, string commandText, params SqlCeParameter[] commandParameters)
         {
-            // The command is never disposed. Only the connection is scoped by the using block.
-            SqlCeCommand cmd = new SqlCeCommand();
+            using SqlCeCommand cmd = new SqlCeCommand();
             using (SqlCeConnection conn = new SqlCeConnection(Sqlhelper.ConnectionString))
             {
                 PrepareCommand(cmd, conn, null, commandType, commandText, commandParameters);
@@ -73,7 +72,7 @@ namespace MiviTra.House.DAL
         /// <returns></returns>
         public static int GetCount(string tabName, string condition)
         {
-            SqlCeCommand cmd = new SqlCeCommand();
+            using SqlCeCommand cmd = new SqlCeCommand();
             // The table name and condition are concatenated into the SQL text unchanged. Callers
             // must supply them as SQL fragments, for example condition "Status=1".
             string sql = "select count(*) from " + tabName;
@@ -103,14 +102,22 @@ namespace MiviTra.House.DAL
         {
             SqlCeCommand cmd = new SqlCeCommand();
             // The connection is not in a using block, because the reader must keep it open after
-            // return.
+            // return; it is closed here only when no reader comes back.
             SqlCeConnection conn = new SqlCeConnection(Sqlhelper.ConnectionString);
-            PrepareCommand(cmd, conn, null, commandType, commandText, commandParameters);
-            // CloseConnection makes disposing the returned reader close the connection. The caller
-            // must dispose it, or the connection stays open.
-            SqlCeDataReader rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-            cmd.Parameters.Clear();
-            return rdr;
+            try
+            {
+                PrepareCommand(cmd, conn, null, commandType, commandText, commandParameters);
+                // CloseConnection makes disposing the returned reader close the connection. The
+                // caller must dispose it, or the connection stays open.
+                SqlCeDataReader rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                cmd.Parameters.Clear();
+                return rdr;
+            }
+            catch
+            {
+                conn.Close();
+                throw;
+            }
         }
         /// <summary>
         /// 执行数据集和使用参数
@@ -121,7 +128,7 @@ namespace MiviTra.House.DAL
         /// <returns>返回数据集</returns>
         public static DataSet ExecuteDataset(CommandType commandType, string commandText, params SqlCeParameter[] commandParameters)
         {
-            SqlCeCommand cmd = new SqlCeCommand();
+            using SqlCeCommand cmd = new SqlCeCommand();
             using (SqlCeConnection conn = new SqlCeConnection(Sqlhelper.ConnectionString))
             {
                 // Opening here means PrepareCommand skips its own Open call.
@@ -162,7 +169,7 @@ namespace MiviTra.House.DAL
         /// <returns>操作影响记录数</returns>
         public static int ExecuteNonQuery(string connectionstring, CommandType commandType, string commandText, params SqlCeParameter[] commandParameters)
         {
-            SqlCeCommand cmd = new SqlCeCommand();
+            using SqlCeCommand cmd = new SqlCeCommand();
             using (SqlCeConnection conn = new SqlCeConnection(connectionstring))
             {
                 PrepareCommand(cmd, conn, null, commandType, commandText, commandParameters);
@@ -185,10 +192,18 @@ namespace MiviTra.House.DAL
         {
             SqlCeCommand cmd = new SqlCeCommand();
             SqlCeConnection conn = new SqlCeConnection(connectionstring);
-            PrepareCommand(cmd, conn, null, commandType, commandText, commandParameters);
-            SqlCeDataReader rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-            cmd.Parameters.Clear();
-            return rdr;
+            try
+            {
+                PrepareCommand(cmd, conn, null, commandType, commandText, commandParameters);
+                SqlCeDataReader rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                cmd.Parameters.Clear();
+                return rdr;
+            }
+            catch
+            {
+                conn.Close();
+                throw;
+            }
         }
         /// <summary>
         /// 执行数据集和使用参数
@@ -200,7 +215,7 @@ namespace MiviTra.House.DAL
         /// <returns>返回数据集</returns>
         public static DataSet ExecuteDataset(string connectionstring, CommandType commandType, string commandText, params SqlCeParameter[] commandParameters)
         {
-            SqlCeCommand cmd = new SqlCeCommand();
+            using SqlCeCommand cmd = new SqlCeCommand();
             using (SqlCeConnection conn = new SqlCeConnection(connectionstring))
             {
                 conn.Open();
@@ -228,7 +243,7 @@ namespace MiviTra.House.DAL
         /// <returns>操作影响记录数</returns>
         public static int ExecuteNonQuery(SqlCeConnection conn, CommandType commandType, string commandText, params SqlCeParameter[] commandParameters)
         {
-            SqlCeCommand cmd = new SqlCeCommand();
+            using SqlCeCommand cmd = new SqlCeCommand();
             PrepareCommand(cmd, conn, null, commandType, commandText, commandParameters);
             int val = cmd.ExecuteNonQuery();
             cmd.Parameters.Clear();
@@ -264,7 +279,7 @@ namespace MiviTra.House.DAL
         /// <returns>返回数据集</returns>
         public static DataSet ExecuteDataset(SqlCeConnection conn, CommandType commandType, string commandText, params SqlCeParameter[] commandParameters)
         {
-            SqlCeCommand cmd = new SqlCeCommand();
+            using SqlCeCommand cmd = new SqlCeCommand();
             PrepareCommand(cmd, conn, null, commandType, commandText, commandParameters);
             using (SqlCeDataAdapter da = new SqlCeDataAdapter(cmd))
             {
@@ -289,14 +304,21 @@ namespace MiviTra.House.DAL
         /// <returns>操作影响记录数</returns>
         public static int ExecuteNonQuery(SqlCeTransaction strans, CommandType commandType, string commandText, params SqlCeParameter[] commandParameters)
         {
-            SqlCeCommand cmd = new SqlCeCommand();
-            // With a null transaction, a new connection is opened and never closed. With a
+            using SqlCeCommand cmd = new SqlCeCommand();
+            // With a null transaction, a new connection is opened and closed again here. With a
             // transaction, the connection stays open for the caller to commit on.
             SqlCeConnection conn = strans != null ? strans.Connection : new SqlCeConnection(Sqlhelper.ConnectionString);
-            PrepareCommand(cmd, conn, strans, commandType, commandText, commandParameters);
-            int val = cmd.ExecuteNonQuery();
-            cmd.Parameters.Clear();
-            return val;
+            try
+            {
+                PrepareCommand(cmd, conn, strans, commandType, commandText, commandParameters);
+                int val = cmd.ExecuteNonQuery();
+                cmd.Parameters.Clear();
+                return val;
+            }
+            finally
+            {
+                if (strans == null) conn.Dispose();
+            }
         }
         /// <summary>
         /// 执行SqlDataReader和使用参数
@@ -310,10 +332,20 @@ namespace MiviTra.House.DAL
         {
             SqlCeCommand cmd = new SqlCeCommand();
             SqlCeConnection conn = strans != null ? strans.Connection : new SqlCeConnection(Sqlhelper.ConnectionString);
-            PrepareCommand(cmd, conn, strans, commandType, commandText, commandParameters);
-            SqlCeDataReader rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-            cmd.Parameters.Clear();
-            return rdr;
+            try
+            {
+                PrepareCommand(cmd, conn, strans, commandType, commandText, commandParameters);
+                // Only a connection opened here is closed with the reader; the transaction's
+                // connection stays open for the caller to commit or roll back on.
+                SqlCeDataReader rdr = cmd.ExecuteReader(strans != null ? CommandBehavior.Default : CommandBehavior.CloseConnection);
+                cmd.Parameters.Clear();
+                return rdr;
+            }
+            catch
+            {
+                if (strans == null) conn.Close();
+                throw;
+            }
         }
         /// <summary>
         /// 执行数据集和使用参数
@@ -325,24 +357,32 @@ namespace MiviTra.House.DAL
         /// <returns>返回数据集</returns>
         public static DataSet ExecuteDataset(SqlCeTransaction strans, CommandType commandType, string commandText, params SqlCeParameter[] commandParameters)
         {
-            SqlCeCommand cmd = new SqlCeCommand();
+            using SqlCeCommand cmd = new SqlCeCommand();
             // The fill runs inside the caller's transaction, so it sees that transaction's
             // uncommitted writes.
             SqlCeConnection conn = strans != null ? strans.Connection : new SqlCeConnection(Sqlhelper.ConnectionString);
-            PrepareCommand(cmd, conn, strans, commandType, commandText, commandParameters);
-            using (SqlCeDataAdapter da = new SqlCeDataAdapter(cmd))
+            try
             {
-                DataSet ds = new DataSet();
-                da.Fill(ds);
-                cmd.Parameters.Clear();
-                return ds;
+                PrepareCommand(cmd, conn, strans, commandType, commandText, commandParameters);
+                using (SqlCeDataAdapter da = new SqlCeDataAdapter(cmd))
+                {
+                    DataSet ds = new DataSet();
+                    da.Fill(ds);
+                    cmd.Parameters.Clear();
+                    return ds;
+                }
+            }
+            finally
+            {
+                // A connection opened here, without the caller's transaction, is closed again.
+                if (strans == null) conn.Dispose();
             }
         }
 
         //--批量执行SQL，key为sql语句，value为参数---
         public static int ExecuteBatchSql(List<KeyValuePair<string, SqlCeParameter[]>> listSQL)
         {
-            // Sums the affected-row counts of the statements that succeeded.
+            // Sums the affected-row counts of the statements; all of them are committed or none.
             int val = 0;
             using (SqlCeConnection conn = new SqlCeConnection(Sqlhelper.ConnectionString))
             {
@@ -351,7 +391,7 @@ namespace MiviTra.House.DAL
                 {
                     // One command object is reused for every statement. Its parameters are cleared
                     // after each statement so they do not accumulate.
-                    SqlCeCommand cmd = new SqlCeCommand();
+                    using SqlCeCommand cmd = new SqlCeCommand();
                     try
                     {
                         foreach (KeyValuePair<string, SqlCeParameter[]> k in listSQL)
@@ -359,9 +399,8 @@ namespace MiviTra.House.DAL
                             string sql = k.Key.ToString();
                             SqlCeParameter[] cmdParms = k.Value;
                             PrepareCommand(cmd, conn, tran, CommandType.Text, sql, cmdParms);
-                            // A failing statement is only logged and the loop goes on. The commit
-                            // still keeps the statements that succeeded, so the batch is not
-                            // all-or-nothing for statement errors.
+                            // A failing statement is logged with its parameters and rethrown, so the
+                            // batch is rolled back as a whole and the caller sees the failure.
                             try
                             {
                                 val += cmd.ExecuteNonQuery();
@@ -369,11 +408,13 @@ namespace MiviTra.House.DAL
                             catch (Exception ex)
                             {
                                 LogHelper.WriteLog(ex.GetType(), ex.Message + "SQL=" + sql + ",cmdParms=" + GetParameterValue(cmdParms));
+                                throw;
                             }
                             cmd.Parameters.Clear();
                         }
-                        // The outer catch is reached by errors in PrepareCommand or the commit
-                        // itself. The transaction is then rolled back and the exception rethrown.
+                        // The outer catch is reached by errors in a statement, PrepareCommand or
+                        // the commit itself. The transaction is then rolled back and the exception
+                        // rethrown.
                         tran.Commit();
                     }
                     catch (Exception ex)
@@ -442,8 +483,8 @@ namespace MiviTra.House.DAL
         /// <returns>分页后查询结果</returns>
         public static DataSet getPageList(string tblName, string fldName, int pagesize, int pageindex, string fldSort, int sort, string wheresql, string pid, out int pagecount, out int recordcount, out string outsql)
         {
-            // These defaults hold only if the call throws. On success they are overwritten from
-            // the output parameters.
+            // These defaults hold only if the call throws. On success they are overwritten with
+            // the figures worked out below.
             pagecount = 1; recordcount = 0; outsql = "";
             SqlCeParameter[] parms = {
 																	new SqlCeParameter("@tblName", SqlDbType.VarChar, 200),
@@ -467,30 +508,32 @@ namespace MiviTra.House.DAL
             parms[5].Direction = ParameterDirection.Input; parms[5].Value = sort;
             parms[6].Direction = ParameterDirection.Input; parms[6].Value = wheresql;
             parms[7].Direction = ParameterDirection.Input; parms[7].Value = pid;
-            // These three parameters are filled by the PageList procedure: page count, record
-            // count and generated SQL.
+            // These three name what the PageList procedure answered: page count, record count and
+            // generated SQL. They are worked out below, since the compact engine has no procedures.
             parms[8].Direction = ParameterDirection.Output;
             parms[9].Direction = ParameterDirection.Output;
             parms[10].Direction = ParameterDirection.Output;
 
-            SqlCeCommand cmd = new SqlCeCommand();
+            using SqlCeCommand cmd = new SqlCeCommand();
             DataSet ds = new DataSet();
+            // Plain paged SQL in place of the PageList procedure: page 1 is the first page, a
+            // non-zero sort orders descending, and the key orders when no sort field is given.
+            string sql = "select " + fldName + " from " + tblName + (string.IsNullOrEmpty(wheresql) ? "" : " Where " + wheresql)
+                + " order by " + (string.IsNullOrEmpty(fldSort) ? pid : fldSort) + (sort != 0 ? " desc" : " asc")
+                + " offset (@page - 1) * @pageSize rows fetch next @pageSize rows only";
             using (SqlCeConnection conn = new SqlCeConnection(Sqlhelper.ConnectionString))
             {
                 conn.Open();
-                // The command is run as the stored procedure named PageList.
-                PrepareCommand(cmd, conn, null, CommandType.StoredProcedure, "PageList", parms);
+                PrepareCommand(cmd, conn, null, CommandType.Text, sql, new SqlCeParameter[] { parms[2], parms[3] });
                 using (SqlCeDataAdapter da = new SqlCeDataAdapter(cmd))
                 {
                     da.Fill(ds);
                 }
             }
 
-            // The output values are read after the connection is disposed. This relies on the
-            // values staying on the parameter objects once the fill has run.
-            pagecount = Convert.ToInt32(cmd.Parameters["@pageCount"].Value.ToString().Trim());
-            recordcount = Convert.ToInt32(cmd.Parameters["@Counts"].Value.ToString().Trim());
-            outsql = cmd.Parameters["@strSql"].Value.ToString().Trim();
+            recordcount = GetCount(tblName, wheresql);
+            pagecount = (recordcount + pagesize - 1) / pagesize;
+            outsql = sql;
             return ds;
         }
     }
