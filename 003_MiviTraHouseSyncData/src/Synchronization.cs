@@ -7,6 +7,7 @@ using System.Linq;
 using System.Security.Principal;
 using System.Text;
 using System.Data.SqlClient;
+using System.Globalization;
 using Newtonsoft.Json;
 using MiviTra.House.DAL;
 using MiviTra.House.Model;
@@ -148,7 +149,7 @@ namespace MiviTra.House.SyncData
                     // DATEDIFF(second, field, last) < 0 keeps rows whose compare field is later
                     // than the last sync time; e.g. a row changed 5 seconds after the last sync
                     // gives -5 and is included.
-                    sql += string.Format(" AND (DATEDIFF([second], [{0}], '{1}') < 0) ", sync.CompareField, lastSyncTime);
+                    sql += string.Format(" AND (DATEDIFF([second], [{0}], '{1}') < 0) ", sync.CompareField, lastSyncTime.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
                 }
                 DataTable dt = new DataTable();
                 bool isHasfilter = false;
@@ -305,8 +306,8 @@ namespace MiviTra.House.SyncData
             if (listSQL.Count > 0)
             {
                 // Once statements were queued, the per-row count is dropped and the result becomes
-                // what ExecuteBatchSql returns; if the batch throws, 0 is returned even though
-                // rows were compared.
+                // what ExecuteBatchSql returns; if the batch throws, nothing was written and the
+                // error is logged and passed on to the caller.
                 r = 0;
                 try
                 {
@@ -315,6 +316,7 @@ namespace MiviTra.House.SyncData
                 catch (Exception e)
                 {
                     LogHelper.WriteLog(e.GetType(), "SyncDataFromServer 执行失败," + e.Message);
+                    throw;
                 }
                 finally
                 {
@@ -351,7 +353,7 @@ namespace MiviTra.House.SyncData
                 string sql = string.Format("Select * from [{0}] Where 1=1 ", sync.TableName);
                 if (!string.IsNullOrEmpty(sync.CompareField) && lastSyncTime.HasValue)
                 {
-                    sql += string.Format(" AND (DATEDIFF([second], [{0}], '{1}') < 0) ", sync.CompareField, lastSyncTime);
+                    sql += string.Format(" AND (DATEDIFF([second], [{0}], '{1}') < 0) ", sync.CompareField, lastSyncTime.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
                 }
                 DataTable dt = new DataTable();
                 dt = Sqlhelper.ExecuteDataTable(CommandType.Text, sql);
