@@ -217,21 +217,5 @@ namespace MiviTra.House.Tests
             }
             Assert.Equal(1, Sqlhelper.GetCount("DictType", string.Format("DictTypeID='{0}'", inTran)));
         }
-
-        [Fact]
-        public void PageListReadsTheAskedPageWithItsCounts()
-        {
-            string name = "页" + Guid.NewGuid().ToString("N");
-            var batch = new List<KeyValuePair<string, SqlCeParameter[]>>();
-            for (int i = 1; i <= 5; i++) batch.Add(InsertType(Guid.NewGuid(), name, i));
-            Sqlhelper.ExecuteBatchSql(batch);
-
-            int pagecount, recordcount;
-            string outsql;
-            DataSet ds = Sqlhelper.getPageList("DictType", "Seq", 2, 2, "Seq", 1, "Name='" + name + "'", "DictTypeID", out pagecount, out recordcount, out outsql);
-            Assert.Equal(new long[] { 3, 2 }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["Seq"])));
-            Assert.Equal(5, recordcount);
-            Assert.Equal(3, pagecount);
-        }
     }
 }

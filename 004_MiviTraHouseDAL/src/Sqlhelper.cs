@@ -483,8 +483,8 @@ namespace MiviTra.House.DAL
         /// <returns>分页后查询结果</returns>
         public static DataSet getPageList(string tblName, string fldName, int pagesize, int pageindex, string fldSort, int sort, string wheresql, string pid, out int pagecount, out int recordcount, out string outsql)
         {
-            // These defaults hold only if the call throws. On success they are overwritten with
-            // the figures worked out below.
+            // These defaults hold only if the call throws. On success they are overwritten from
+            // the output parameters.
             pagecount = 1; recordcount = 0; outsql = "";
             SqlCeParameter[] parms = {
 																	new SqlCeParameter("@tblName", SqlDbType.VarChar, 200),
@@ -508,32 +508,30 @@ namespace MiviTra.House.DAL
             parms[5].Direction = ParameterDirection.Input; parms[5].Value = sort;
             parms[6].Direction = ParameterDirection.Input; parms[6].Value = wheresql;
             parms[7].Direction = ParameterDirection.Input; parms[7].Value = pid;
-            // These three name what the PageList procedure answered: page count, record count and
-            // generated SQL. They are worked out below, since the compact engine has no procedures.
+            // These three parameters are filled by the PageList procedure: page count, record
+            // count and generated SQL.
             parms[8].Direction = ParameterDirection.Output;
             parms[9].Direction = ParameterDirection.Output;
             parms[10].Direction = ParameterDirection.Output;
 
-            using SqlCeCommand cmd = new SqlCeCommand();
+            SqlCeCommand cmd = new SqlCeCommand();
             DataSet ds = new DataSet();
-            // Plain paged SQL in place of the PageList procedure: page 1 is the first page, a
-            // non-zero sort orders descending, and the key orders when no sort field is given.
-            string sql = "select " + fldName + " from " + tblName + (string.IsNullOrEmpty(wheresql) ? "" : " Where " + wheresql)
-                + " order by " + (string.IsNullOrEmpty(fldSort) ? pid : fldSort) + (sort != 0 ? " desc" : " asc")
-                + " offset (@page - 1) * @pageSize rows fetch next @pageSize rows only";
             using (SqlCeConnection conn = new SqlCeConnection(Sqlhelper.ConnectionString))
             {
                 conn.Open();
-                PrepareCommand(cmd, conn, null, CommandType.Text, sql, new SqlCeParameter[] { parms[2], parms[3] });
+                // The command is run as the stored procedure named PageList.
+                PrepareCommand(cmd, conn, null, CommandType.StoredProcedure, "PageList", parms);
                 using (SqlCeDataAdapter da = new SqlCeDataAdapter(cmd))
                 {
                     da.Fill(ds);
                 }
             }
 
-            recordcount = GetCount(tblName, wheresql);
-            pagecount = (recordcount + pagesize - 1) / pagesize;
-            outsql = sql;
+            // The output values are read after the connection is disposed. This relies on the
+            // values staying on the parameter objects once the fill has run.
+            pagecount = Convert.ToInt32(cmd.Parameters["@pageCount"].Value.ToString().Trim());
+            recordcount = Convert.ToInt32(cmd.Parameters["@Counts"].Value.ToString().Trim());
+            outsql = cmd.Parameters["@strSql"].Value.ToString().Trim();
             return ds;
         }
     }

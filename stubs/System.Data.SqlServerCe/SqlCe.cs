@@ -1,8 +1,7 @@
 // Stands in for Microsoft SQL Server Compact's ADO.NET classes (System.Data.SqlServerCe), which
 // can't be had here. Each class hands on to System.Data.SQLite; the .sdf file is a SQLite file.
 // Guids are stored as text (BinaryGUID=False), so they compare with string literals as in CE, and
-// DATEDIFF(datepart, a, b) is a SQLite function, its bracketed or bare datepart made a string, and
-// CE's paging clause OFFSET n ROWS FETCH NEXT m ROWS ONLY becomes SQLite's LIMIT m OFFSET n.
+// DATEDIFF(datepart, a, b) is a SQLite function, its bracketed or bare datepart made a string.
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Globalization;
@@ -74,9 +73,7 @@ namespace System.Data.SqlServerCe
         /// <summary>The SQLite command for the text as it stands now, with the CE dialect translated.</summary>
         internal SQLiteCommand ToSQLite()
         {
-            string text = Regex.Replace(CommandText, @"\bDATEDIFF\s*\(\s*\[?(\w+)\]?\s*,", "DATEDIFF('$1',", RegexOptions.IgnoreCase);
-            text = Regex.Replace(text, @"\bOFFSET\s+(.+?)\s+ROWS?\s+FETCH\s+(?:NEXT|FIRST)\s+(.+?)\s+ROWS?\s+ONLY\b", "LIMIT $2 OFFSET $1", RegexOptions.IgnoreCase);
-            var cmd = new SQLiteCommand(text, Connection.Inner);
+            var cmd = new SQLiteCommand(Regex.Replace(CommandText, @"\bDATEDIFF\s*\(\s*\[?(\w+)\]?\s*,", "DATEDIFF('$1',", RegexOptions.IgnoreCase), Connection.Inner);
             if (Transaction != null) cmd.Transaction = Transaction.Inner;
             cmd.CommandType = CommandType;
             foreach (SqlCeParameter p in Parameters) cmd.Parameters.Add(p.ToSQLite());
