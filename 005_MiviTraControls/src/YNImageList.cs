@@ -391,22 +391,13 @@ namespace MiviTra.Controls
                              if (e.Error != null)
                              {
                                  ynimg.Image = Properties.Resources.nopic;
-                                 var failedbox = flowLayoutPanel1.Controls.Find("pic" + ynimg.ID.ToString(), true);
-                                 if (failedbox.Length > 0)
-                                 {
-                                     (failedbox[0] as PictureBox).Image = ynimg.Image;
-                                 }
+                                 ShowInPictureBox(ynimg);
                                  return;
                              }
 
                              // The MemoryStream stays open, as GDI+ needs it for the lifetime of the image.
                              ynimg.Image = Image.FromStream(new MemoryStream(e.Result));
-
-                             var picturebox = flowLayoutPanel1.Controls.Find("pic" + ynimg.ID.ToString(), true);
-                             if (picturebox.Length > 0)
-                             {
-                                 (picturebox[0] as PictureBox).Image = ynimg.Image;
-                             }
+                             ShowInPictureBox(ynimg);
                          });
 
                     mywebclient.DownloadDataAsync(u, ynimg);
@@ -465,23 +456,14 @@ namespace MiviTra.Controls
                 if (File.Exists(fileReady))
                 {
                     ynimg.Image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(fileReady)));
-
-                    var picturebox = flowLayoutPanel1.Controls.Find("pic" + ynimg.ID.ToString(), true);
-                    if (picturebox.Length > 0)
-                    {
-                        (picturebox[0] as PictureBox).Image = ynimg.Image;
-                    }
+                    ShowInPictureBox(ynimg);
                 }
             }
             else
             {
                 //生成加载失败图片
                 ynimg.Image = Properties.Resources.nopic;
-                var picturebox = flowLayoutPanel1.Controls.Find("pic" + ynimg.ID.ToString(), true);
-                if (picturebox.Length > 0)
-                {
-                    (picturebox[0] as PictureBox).Image = ynimg.Image;
-                }
+                ShowInPictureBox(ynimg);
 
                 // A failed download can leave a partial file. Deleting it keeps the next bind,
                 // which only checks File.Exists, from loading it as if it were complete.
@@ -490,6 +472,18 @@ namespace MiviTra.Controls
                     File.Delete(fileReady);
                 }
                 catch { }
+            }
+        }
+
+        /// <summary>
+        /// Shows the photo's current image in its thumbnail box, once that box is on the panel.
+        /// </summary>
+        private void ShowInPictureBox(YNImage ynimg)
+        {
+            var picturebox = flowLayoutPanel1.Controls.Find("pic" + ynimg.ID.ToString(), true);
+            if (picturebox.Length > 0)
+            {
+                (picturebox[0] as PictureBox).Image = ynimg.Image;
             }
         }
 
