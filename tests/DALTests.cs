@@ -143,6 +143,13 @@ namespace MiviTra.House.Tests
             Assert.Empty(Tasks(type.DictTypeID).Rows);
         }
 
+        /// <summary>An insert into DictType as the sync engine (003) writes it.</summary>
+        static KeyValuePair<string, SqlCeParameter[]> InsertType(Guid id, string name, int seq, DateTime? lastUpdate = null)
+        {
+            return new KeyValuePair<string, SqlCeParameter[]>("insert into [DictType]([DictTypeID],[Name],[Seq],[CustomAdd],[IsDelete],[LastUpdate])values(@p0,@p1,@p2,@p3,@p4,@p5)",
+                new[] { new SqlCeParameter("@p0", id), new SqlCeParameter("@p1", name), new SqlCeParameter("@p2", seq), new SqlCeParameter("@p3", false), new SqlCeParameter("@p4", false), new SqlCeParameter("@p5", lastUpdate ?? DateTime.Now) });
+        }
+
         [Fact]
         public void SyncSqlRunsWithItsDateDiffFilter()
         {
@@ -151,25 +158,18 @@ namespace MiviTra.House.Tests
             // The insert and update as the sync engine (003) writes them.
             var batch = new List<KeyValuePair<string, SqlCeParameter[]>>();
             foreach (var row in new[] { new { ID = older, Time = lastSync.AddMinutes(-5) }, new { ID = newer, Time = lastSync.AddSeconds(5) } })
-                batch.Add(new KeyValuePair<string, SqlCeParameter[]>("insert into [DictType]([DictTypeID],[Name],[Seq],[CustomAdd],[IsDelete],[LastUpdate])values(@p0,@p1,@p2,@p3,@p4,@p5)",
-                    new[] { new SqlCeParameter("@p0", row.ID), new SqlCeParameter("@p1", "用途"), new SqlCeParameter("@p2", 0), new SqlCeParameter("@p3", false), new SqlCeParameter("@p4", false), new SqlCeParameter("@p5", row.Time) }));
+                batch.Add(InsertType(row.ID, "用途", 0, row.Time));
             batch.Add(new KeyValuePair<string, SqlCeParameter[]>("UPDATE [DictType] SET [Name] = @p1 WHERE [DictTypeID]=@p0",
                 new[] { new SqlCeParameter("@p0", newer), new SqlCeParameter("@p1", "住宅") }));
             Assert.Equal(3, Sqlhelper.ExecuteBatchSql(batch));
 
             string sql = string.Format("Select * from [{0}] Where 1=1 ", "DictType");
-            sql += string.Format(" AND (DATEDIFF([second], [{0}], '{1}') < 0) ", "LastUpdate", lastSync);
+            sql += string.Format(" AND (DATEDIFF([second], [{0}], '{1}') < 0) ", "LastUpdate", lastSync.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
             sql += " AND DictTypeID in (@a, @b) ";
             DataTable dt = Sqlhelper.ExecuteDataTable(CommandType.Text, sql, new SqlCeParameter("@a", older), new SqlCeParameter("@b", newer));
             DataRow only = dt.Rows.Cast<DataRow>().Single();
             Assert.Equal(newer, (Guid)only["DictTypeID"]);
             Assert.Equal("住宅", only["Name"]);
-        }
-
-        static KeyValuePair<string, SqlCeParameter[]> InsertType(Guid id, string name, int seq)
-        {
-            return new KeyValuePair<string, SqlCeParameter[]>("insert into [DictType]([DictTypeID],[Name],[Seq],[CustomAdd],[IsDelete],[LastUpdate])values(@p0,@p1,@p2,@p3,@p4,@p5)",
-                new[] { new SqlCeParameter("@p0", id), new SqlCeParameter("@p1", name), new SqlCeParameter("@p2", seq), new SqlCeParameter("@p3", false), new SqlCeParameter("@p4", false), new SqlCeParameter("@p5", DateTime.Now) });
         }
 
         [Fact]
