@@ -143,7 +143,7 @@ namespace MiviTra.House.Tests
             Assert.Empty(Tasks(type.DictTypeID).Rows);
         }
 
-        /// <summary>An insert into DictType as the sync engine (003) writes it.</summary>
+        /// <summary>An insert into DictType as the sync engine (MiviTra.House.SyncData) writes it.</summary>
         static KeyValuePair<string, SqlCeParameter[]> InsertType(Guid id, string name, int seq, DateTime? lastUpdate = null)
         {
             return new KeyValuePair<string, SqlCeParameter[]>("insert into [DictType]([DictTypeID],[Name],[Seq],[CustomAdd],[IsDelete],[LastUpdate])values(@p0,@p1,@p2,@p3,@p4,@p5)",
@@ -155,7 +155,7 @@ namespace MiviTra.House.Tests
         {
             DateTime lastSync = DateTime.Now.AddDays(-1);
             Guid older = Guid.NewGuid(), newer = Guid.NewGuid();
-            // The insert and update as the sync engine (003) writes them.
+            // The insert and update as the sync engine (MiviTra.House.SyncData) writes them.
             var batch = new List<KeyValuePair<string, SqlCeParameter[]>>();
             foreach (var row in new[] { new { ID = older, Time = lastSync.AddMinutes(-5) }, new { ID = newer, Time = lastSync.AddSeconds(5) } })
                 batch.Add(InsertType(row.ID, "用途", 0, row.Time));

@@ -13,7 +13,7 @@ using Xunit;
 namespace MiviTra.House.Tests
 {
     /// <summary>
-    /// The photo list control (005), driven through its own members (needs xvfb and MONO_IOMAP=all).
+    /// The photo list control (MiviTra.Controls), driven through its own members (needs xvfb and MONO_IOMAP=all).
     /// </summary>
     public class YNImageListTests
     {
