@@ -11,7 +11,7 @@ namespace MiviTra.House.IBLL
 
         bool SoftRemove(bool save, HouseRent houseRent);
 
-        Task<bool> SyncData(HouseRent HouseModel, string token, Guid userid);
+        Task<bool> SyncData(HouseRent model, string token, Guid userid);
 
         bool SyncList(string token, Guid userid, int pageIndex, int pageSize);
     }

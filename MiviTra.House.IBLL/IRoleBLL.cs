@@ -5,6 +5,6 @@ namespace MiviTra.House.IBLL
 {
     public interface IRoleBLL : IBaseBLL<Role>
     {
-        List<Role> GetCompanyRoleList(Company comany);
+        List<Role> GetCompanyRoleList(Company company);
     }
 }
