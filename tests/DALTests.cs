@@ -29,6 +29,12 @@ namespace MiviTra.House.Tests
             }
         }
 
+        /// <summary>The schema, as the program's first context use makes it, whichever test runs first.</summary>
+        public DALTests()
+        {
+            using (var db = new HouseContext()) db.Database.Initialize(false);
+        }
+
         [DllImport("libc")]
         static extern int symlink(string target, string path);
 
