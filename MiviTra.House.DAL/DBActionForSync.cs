@@ -71,7 +71,7 @@ namespace MiviTra.House.DAL
                 {
                     // Add and Update tasks are written straight through SQL, outside the context's
                     // own save.
-                    SyncTaskAdd(SyncAction.Add, tableName, keyName, keyValue);
+                    SyncTaskAdd(SyncAction.Insert, tableName, keyName, keyValue);
                 }
             }
             catch (Exception ex)
@@ -134,12 +134,12 @@ namespace MiviTra.House.DAL
                 string keyName = entityKey.EntityKeyValues[0].Key;
                 // A pending task for the key is merged first: an unsent Add is cancelled and an
                 // Update becomes the delete, so no second task is queued for them.
-                if (InSyncTable(tableName) && !TaskExistAndProcess(keyName, keyValue, SyncAction.Remove))
+                if (InSyncTable(tableName) && !TaskExistAndProcess(keyName, keyValue, SyncAction.Delete))
                 {
                     // A new Remove task goes through the context, so it lands only if the context
                     // is saved afterwards.
                     SyncTask syncTask = new SyncTask();
-                    syncTask.SyncAction = SyncAction.Remove;
+                    syncTask.SyncAction = SyncAction.Delete;
                     syncTask.TableName = tableName;
                     syncTask.KeyName = keyName;
                     syncTask.KeyValue = keyValue;
@@ -233,10 +233,10 @@ namespace MiviTra.House.DAL
                     //删除情况:1.如果是新增加的记录删除:直接删除此同步记录
                     //2.如果是修改则把记录动作改成删除,记录同步时间
                     //3.如果是其他情况则不相应
-                    if (action1 == (int)SyncAction.Add)
+                    if (action1 == (int)SyncAction.Insert)
                     {
                         //如果是新增加的记录删除:直接删除此同步记录
-                        if (action == SyncAction.Remove)
+                        if (action == SyncAction.Delete)
                         {
                             // An Add that was never sent followed by a Remove cancels out: the
                             // task is deleted and nothing is sent.
@@ -254,10 +254,10 @@ namespace MiviTra.House.DAL
 
                         // After a pending Update, a Remove turns the task into a delete; a second
                         // Update only refreshes its time.
-                        if (action == SyncAction.Remove)
+                        if (action == SyncAction.Delete)
                         {
                             // The action is written as the literal 0, which must stay the numeric
-                            // value of SyncAction.Remove.
+                            // value of SyncAction.Delete.
                             sql1.Append(" SyncAction = 0 ,");
                         }
                         sql1.Append(" SyncTime = @SyncTime WHERE ID=@ID");

@@ -26,13 +26,11 @@ namespace MiviTra.House.Model
         /// 删除
         /// </summary>
         Delete = 0,
-        Remove = Delete,
 
         /// <summary>
         /// 新建
         /// </summary>
         Insert = 1,
-        Add = Insert,
 
         /// <summary>
         /// 修改
