@@ -165,7 +165,7 @@ namespace ServiceStandIn
             var done = new List<Guid>();
             foreach (SyncTask task in JsonConvert.DeserializeObject<List<SyncTask>>(listSyncTask) ?? new List<SyncTask>())
             {
-                if (task.SyncAction == 0)
+                if (task.SyncAction == SyncAction.Delete)
                     store.Delete(task.TableName, task.KeyName, task.KeyValue, acc);
                 else if (!store.Has(task.TableName, task.KeyName, task.KeyValue))
                     continue;
