@@ -124,7 +124,7 @@ namespace MiviTra.Controls
                             {
                                 Image image = img.Image;
                                 //去除水印
-                                Image clear = ClearWater(image, img.Website, img.URL);
+                                Image clear = ClearWatermark(image, img.Website, img.URL);
                                 ImageHelper.MakeThumbPhoto(clear, fullpath, 1200, 1000, "W");
                                 if (clear != image)
                                 {
@@ -165,20 +165,20 @@ namespace MiviTra.Controls
         }
 
         //去除水印
-        private Image ClearWater(Image originalImage, string website, string url = "")
+        private Image ClearWatermark(Image originalImage, string website, string url = "")
         {
-            int wid = 0;
-            int height = 0;
+            int boxWidth = 0;
+            int boxHeight = 0;
             int top = 0;
             int left = 0;
-            int width = originalImage.Width;
-            int thheight = originalImage.Height;
+            int photoWidth = originalImage.Width;
+            int photoHeight = originalImage.Height;
 
             switch (website)
             {
                 case "搜房网":
-                    wid = 190;
-                    height = 60;
+                    boxWidth = 190;
+                    boxHeight = 60;
                     top = 10;
                     left = 10;
                     break;
@@ -186,26 +186,26 @@ namespace MiviTra.Controls
                 case "58同城":
                     if (url.Contains("zufang"))
                     {
-                        wid = 145;
-                        height = 50;
+                        boxWidth = 145;
+                        boxHeight = 50;
                         // These offsets put the box in the middle of the photo, because the mask
                         // code subtracts them from the far edges. On an 800-wide photo left =
                         // (800-145)/2 = 327, and the box starts at x = 800-145-327 = 328.
-                        top = (thheight - height) / 2;
-                        left = (width - wid) / 2;
+                        top = (photoHeight - boxHeight) / 2;
+                        left = (photoWidth - boxWidth) / 2;
                     }
                     else
                     {
-                        wid = 110;
-                        height = 40;
+                        boxWidth = 110;
+                        boxHeight = 40;
                         top = 0;
                         left = 20;
                     }
                     break;
 
                 case  "赶集网":
-                    wid = 140;
-                    height = 50;
+                    boxWidth = 140;
+                    boxHeight = 50;
                     top = 15;
                     left = 20;
 
@@ -215,7 +215,7 @@ namespace MiviTra.Controls
             }
 
             // A site not listed leaves the size at zero, so the photo comes back unchanged.
-            if (wid == 0 || height == 0)
+            if (boxWidth == 0 || boxHeight == 0)
             {
                 return originalImage;
             }
@@ -223,32 +223,32 @@ namespace MiviTra.Controls
             try
             {
                 Bitmap source = new Bitmap(originalImage);
-                Image<Rgb, byte> img2 = new Image<Rgb, byte>(source);
+                Image<Rgb, byte> photo = new Image<Rgb, byte>(source);
                 source.Dispose();
 
                 //生成水印区域的掩码
-                Bitmap bmp = new Bitmap(img2.Width,img2.Height);
-                Graphics g = Graphics.FromImage(bmp);
+                Bitmap mask = new Bitmap(photo.Width,photo.Height);
+                Graphics g = Graphics.FromImage(mask);
                 g.Clear(Color.Black);
                 // The mask is white only inside the watermark box and black elsewhere. The box is
                 // measured from the bottom-right corner, so top and left are offsets from the
                 // bottom and right edges. For 搜房网 on an 800x600 photo the box starts at x =
                 // 800-190-10 = 600, y = 600-60-10 = 530 and is 190x60.
-                g.FillRectangle(Brushes.White, img2.Width-wid-left,img2.Height-height - top, wid, height);
+                g.FillRectangle(Brushes.White, photo.Width-boxWidth-left,photo.Height-boxHeight - top, boxWidth, boxHeight);
                 g.Dispose();
                  
-                Image<Gray,Byte> binaryImg = new Image<Gray,Byte>(bmp);
-                Image<Rgb, byte> clearwaterimg = new Image<Rgb, byte>(img2.Size);//新建一个修复之后的图像对象
+                Image<Gray,Byte> binaryImg = new Image<Gray,Byte>(mask);
+                Image<Rgb, byte> repaired = new Image<Rgb, byte>(photo.Size);//新建一个修复之后的图像对象
                 // Telea inpainting fills the white mask pixels from their surroundings and writes
                 // the result into a separate image of the same size.
-                CvInvoke.cvInpaint(img2.Ptr, binaryImg.Ptr, clearwaterimg.Ptr, 0, INPAINT_TYPE.CV_INPAINT_TELEA);//使用修复函数
-                bmp.Dispose();
+                CvInvoke.cvInpaint(photo.Ptr, binaryImg.Ptr, repaired.Ptr, 0, INPAINT_TYPE.CV_INPAINT_TELEA);//使用修复函数
+                mask.Dispose();
                 binaryImg.Dispose();
-                img2.Dispose();
+                photo.Dispose();
                 // On success a new bitmap is returned and the caller's image, still shown, is left
                 // alone; the caller disposes the returned one.
-                Bitmap result = clearwaterimg.ToBitmap();
-                clearwaterimg.Dispose();
+                Bitmap result = repaired.ToBitmap();
+                repaired.Dispose();
                 return result;//返回修复之后的图像
             }
             catch (Exception ex)
