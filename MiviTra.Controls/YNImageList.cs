@@ -21,7 +21,7 @@ namespace MiviTra.Controls
         /// </summary>
         public event EventItemClickHandler EventItemDoubleClick;
 
-        private Guid currenImageID;
+        private Guid currentImageID;
 
         private List<YNImage> ImageListTemp = new List<YNImage>();
         private List<HouseImage> houseimagelist = new List<HouseImage>();
@@ -281,9 +281,9 @@ namespace MiviTra.Controls
         {
             try
             {
-                if (currenImageID != null)
+                if (currentImageID != null)
                 {
-                    YNImage ynimg = ImageListTemp.Find(d => d.ID == currenImageID);
+                    YNImage ynimg = ImageListTemp.Find(d => d.ID == currentImageID);
 
                     if (ynimg != null)
                     {
@@ -293,8 +293,7 @@ namespace MiviTra.Controls
 
                         if (dlg.ShowDialog() == DialogResult.OK)
                         {
-                            string path = dlg.FileName;
-                            ExportImage(path, ynimg);
+                            ExportImage(dlg.FileName, ynimg);
                         }
                     }
                 }
@@ -418,11 +417,11 @@ namespace MiviTra.Controls
             try
             {
                 string url = GlobalData.HousePicRootDirForServer + houseimage.Path.Replace("\\", "/");
-                string fileReady = GlobalData.HousePicRootDir + houseimage.Path;
+                string localFile = GlobalData.HousePicRootDir + houseimage.Path;
 
                 // The relative path must contain a backslash. The folder part before the last one
                 // is created first so the download has somewhere to write.
-                string directory = fileReady.Substring(0, fileReady.LastIndexOf(@"\"));
+                string directory = localFile.Substring(0, localFile.LastIndexOf(@"\"));
                 if (!Directory.Exists(directory))
                 {
                     Directory.CreateDirectory(directory);
@@ -431,7 +430,7 @@ namespace MiviTra.Controls
                 WebClient myClient = new WebClient();
 
                 ynimg.Image = Properties.Resources.loading;
-                myClient.DownloadFileAsync(new Uri(url), fileReady, ynimg);
+                myClient.DownloadFileAsync(new Uri(url), localFile, ynimg);
 
                 myClient.DownloadFileCompleted -= client_DownloadFileCompleted;
                 myClient.DownloadFileCompleted += client_DownloadFileCompleted;
@@ -450,12 +449,12 @@ namespace MiviTra.Controls
         {
             YNImage ynimg = e.UserState as YNImage;
 
-            string fileReady = _savedir + ynimg.Path;
+            string localFile = _savedir + ynimg.Path;
             if (e.Error == null) 
             {
-                if (File.Exists(fileReady))
+                if (File.Exists(localFile))
                 {
-                    ynimg.Image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(fileReady)));
+                    ynimg.Image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(localFile)));
                     ShowInPictureBox(ynimg);
                 }
             }
@@ -469,7 +468,7 @@ namespace MiviTra.Controls
                 // which only checks File.Exists, from loading it as if it were complete.
                 try
                 {
-                    File.Delete(fileReady);
+                    File.Delete(localFile);
                 }
                 catch { }
             }
@@ -522,8 +521,7 @@ namespace MiviTra.Controls
                 dlg.Filter = "图片文件(*.jpg,*.png,*.bmp,*.jpeg)|*.jpg;*.png;*.bmp;*.jpeg";
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    string[] filelist = dlg.FileNames;
-                    ImageListAdd(filelist);
+                    ImageListAdd(dlg.FileNames);
                 }
             }
             catch
@@ -571,37 +569,37 @@ namespace MiviTra.Controls
             panmain.Margin = new System.Windows.Forms.Padding(10);
             panmain.Name = "pan" + img.ID.ToString();
 
-            PictureBox pe = new PictureBox();
+            PictureBox picture = new PictureBox();
            
-            pe.Name = "pic" + img.ID.ToString();
-            pe.BackColor = Color.White;
-            pe.Image = img.Image;
-            pe.SizeMode = PictureBoxSizeMode.StretchImage;
-            pe.Width = _picwidth;
-            pe.Height = _picheight;
-            pe.Tag = img.ID;
-            pe.ContextMenuStrip = cmsHouseImage;
-            pe.MouseEnter += pe_MouseEnter;
-            pe.MouseLeave += pe_MouseLeave;
-            pe.DoubleClick += pe_DoubleClick;
+            picture.Name = "pic" + img.ID.ToString();
+            picture.BackColor = Color.White;
+            picture.Image = img.Image;
+            picture.SizeMode = PictureBoxSizeMode.StretchImage;
+            picture.Width = _picwidth;
+            picture.Height = _picheight;
+            picture.Tag = img.ID;
+            picture.ContextMenuStrip = cmsHouseImage;
+            picture.MouseEnter += picture_MouseEnter;
+            picture.MouseLeave += picture_MouseLeave;
+            picture.DoubleClick += picture_DoubleClick;
 
-            panmain.Controls.Add(pe);
+            panmain.Controls.Add(picture);
             
             Label lb = new Label();
             lb.Name = "lab" + img.ID.ToString();
-            lb.Width = pe.Width;
+            lb.Width = picture.Width;
             lb.Height = 40;
             lb.Text = title;
             lb.TextAlign = ContentAlignment.MiddleCenter;
-            lb.Left = pe.Left;
-            lb.Top = pe.Bottom;
+            lb.Left = picture.Left;
+            lb.Top = picture.Bottom;
 
             panmain.Controls.Add(lb);
 
             flowLayoutPanel1.Controls.Add(panmain);
         }
 
-        void pe_DoubleClick(object sender, EventArgs e)
+        void picture_DoubleClick(object sender, EventArgs e)
         {
             PictureBox pb = sender as PictureBox;
             Guid id = (Guid)pb.Tag;
@@ -611,18 +609,17 @@ namespace MiviTra.Controls
         }
 
         
-        private void pe_MouseLeave(object sender, EventArgs e)
+        private void picture_MouseLeave(object sender, EventArgs e)
         {
             PictureBox pb = sender as PictureBox;
             pb.Invalidate();
         }
 
-        private void pe_MouseEnter(object sender, EventArgs e)
+        private void picture_MouseEnter(object sender, EventArgs e)
         {
             PictureBox pb = sender as PictureBox;
-            Guid tag = (Guid)pb.Tag;
             // The context menu's remove and export act on this last hovered image.
-            currenImageID = tag;
+            currentImageID = (Guid)pb.Tag;
 
             Graphics g = pb.CreateGraphics();
             Pen p = new Pen(Color.SkyBlue, 8);
@@ -642,7 +639,7 @@ namespace MiviTra.Controls
             var panels = flowLayoutPanel1.Controls.Find("pan" + ynimg.ID.ToString(), true);
             if (panels.Length > 0)
             {
-                (panels[0] as Panel).Dispose();
+                panels[0].Dispose();
             }
         }
 
@@ -697,9 +694,9 @@ namespace MiviTra.Controls
 
         private void RemoveSelect()
         {
-            if (currenImageID != null)
+            if (currentImageID != null)
             {
-                YNImage img = ImageListTemp.Find(d => d.ID == this.currenImageID);
+                YNImage img = ImageListTemp.Find(d => d.ID == this.currentImageID);
 
                 if (img != null)
                 {
@@ -873,7 +870,7 @@ namespace MiviTra.Controls
 
         private void galleryControlGallery1_ItemRightClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)
         {
-            currenImageID = new Guid(e.Item.Caption);
+            currentImageID = new Guid(e.Item.Caption);
         }
 
         private void tsmiExport_Click(object sender, EventArgs e)
