@@ -858,11 +858,6 @@ namespace MiviTra.Controls
             RemoveSelect();
         }
 
-        private void tsmiImageAdd_Click(object sender, EventArgs e)
-        {
-            OpenAddDialog();
-        }
-
         private void tsmiImageClear_Click(object sender, EventArgs e)
         {
             ImageListClear();
