@@ -21,7 +21,7 @@ namespace MiviTra.Controls
         /// </summary>
         public event EventItemClickHandler EventItemDoubleClick;
 
-        private Guid currenImageID;
+        private Guid currentImageID;
 
         private List<YNImage> ImageListTemp = new List<YNImage>();
         private List<HouseImage> houseimagelist = new List<HouseImage>();
@@ -124,7 +124,7 @@ namespace MiviTra.Controls
                             {
                                 Image image = img.Image;
                                 //去除水印
-                                Image clear = ClearWater(image, img.Website, img.URL);
+                                Image clear = ClearWatermark(image, img.Website, img.URL);
                                 ImageHelper.MakeThumbPhoto(clear, fullpath, 1200, 1000, "W");
                                 if (clear != image)
                                 {
@@ -165,20 +165,20 @@ namespace MiviTra.Controls
         }
 
         //去除水印
-        private Image ClearWater(Image originalImage, string website, string url = "")
+        private Image ClearWatermark(Image originalImage, string website, string url = "")
         {
-            int wid = 0;
-            int height = 0;
+            int boxWidth = 0;
+            int boxHeight = 0;
             int top = 0;
             int left = 0;
-            int width = originalImage.Width;
-            int thheight = originalImage.Height;
+            int photoWidth = originalImage.Width;
+            int photoHeight = originalImage.Height;
 
             switch (website)
             {
                 case "搜房网":
-                    wid = 190;
-                    height = 60;
+                    boxWidth = 190;
+                    boxHeight = 60;
                     top = 10;
                     left = 10;
                     break;
@@ -186,26 +186,26 @@ namespace MiviTra.Controls
                 case "58同城":
                     if (url.Contains("zufang"))
                     {
-                        wid = 145;
-                        height = 50;
+                        boxWidth = 145;
+                        boxHeight = 50;
                         // These offsets put the box in the middle of the photo, because the mask
                         // code subtracts them from the far edges. On an 800-wide photo left =
                         // (800-145)/2 = 327, and the box starts at x = 800-145-327 = 328.
-                        top = (thheight - height) / 2;
-                        left = (width - wid) / 2;
+                        top = (photoHeight - boxHeight) / 2;
+                        left = (photoWidth - boxWidth) / 2;
                     }
                     else
                     {
-                        wid = 110;
-                        height = 40;
+                        boxWidth = 110;
+                        boxHeight = 40;
                         top = 0;
                         left = 20;
                     }
                     break;
 
                 case  "赶集网":
-                    wid = 140;
-                    height = 50;
+                    boxWidth = 140;
+                    boxHeight = 50;
                     top = 15;
                     left = 20;
 
@@ -215,7 +215,7 @@ namespace MiviTra.Controls
             }
 
             // A site not listed leaves the size at zero, so the photo comes back unchanged.
-            if (wid == 0 || height == 0)
+            if (boxWidth == 0 || boxHeight == 0)
             {
                 return originalImage;
             }
@@ -223,32 +223,32 @@ namespace MiviTra.Controls
             try
             {
                 Bitmap source = new Bitmap(originalImage);
-                Image<Rgb, byte> img2 = new Image<Rgb, byte>(source);
+                Image<Rgb, byte> photo = new Image<Rgb, byte>(source);
                 source.Dispose();
 
                 //生成水印区域的掩码
-                Bitmap bmp = new Bitmap(img2.Width,img2.Height);
-                Graphics g = Graphics.FromImage(bmp);
+                Bitmap mask = new Bitmap(photo.Width,photo.Height);
+                Graphics g = Graphics.FromImage(mask);
                 g.Clear(Color.Black);
                 // The mask is white only inside the watermark box and black elsewhere. The box is
                 // measured from the bottom-right corner, so top and left are offsets from the
                 // bottom and right edges. For 搜房网 on an 800x600 photo the box starts at x =
                 // 800-190-10 = 600, y = 600-60-10 = 530 and is 190x60.
-                g.FillRectangle(Brushes.White, img2.Width-wid-left,img2.Height-height - top, wid, height);
+                g.FillRectangle(Brushes.White, photo.Width-boxWidth-left,photo.Height-boxHeight - top, boxWidth, boxHeight);
                 g.Dispose();
                  
-                Image<Gray,Byte> binaryImg = new Image<Gray,Byte>(bmp);
-                Image<Rgb, byte> clearwaterimg = new Image<Rgb, byte>(img2.Size);//新建一个修复之后的图像对象
+                Image<Gray,Byte> binaryImg = new Image<Gray,Byte>(mask);
+                Image<Rgb, byte> repaired = new Image<Rgb, byte>(photo.Size);//新建一个修复之后的图像对象
                 // Telea inpainting fills the white mask pixels from their surroundings and writes
                 // the result into a separate image of the same size.
-                CvInvoke.cvInpaint(img2.Ptr, binaryImg.Ptr, clearwaterimg.Ptr, 0, INPAINT_TYPE.CV_INPAINT_TELEA);//使用修复函数
-                bmp.Dispose();
+                CvInvoke.cvInpaint(photo.Ptr, binaryImg.Ptr, repaired.Ptr, 0, INPAINT_TYPE.CV_INPAINT_TELEA);//使用修复函数
+                mask.Dispose();
                 binaryImg.Dispose();
-                img2.Dispose();
+                photo.Dispose();
                 // On success a new bitmap is returned and the caller's image, still shown, is left
                 // alone; the caller disposes the returned one.
-                Bitmap result = clearwaterimg.ToBitmap();
-                clearwaterimg.Dispose();
+                Bitmap result = repaired.ToBitmap();
+                repaired.Dispose();
                 return result;//返回修复之后的图像
             }
             catch (Exception ex)
@@ -281,9 +281,9 @@ namespace MiviTra.Controls
         {
             try
             {
-                if (currenImageID != null)
+                if (currentImageID != null)
                 {
-                    YNImage ynimg = ImageListTemp.Find(d => d.ID == currenImageID);
+                    YNImage ynimg = ImageListTemp.Find(d => d.ID == currentImageID);
 
                     if (ynimg != null)
                     {
@@ -293,8 +293,7 @@ namespace MiviTra.Controls
 
                         if (dlg.ShowDialog() == DialogResult.OK)
                         {
-                            string path = dlg.FileName;
-                            ExportImage(path, ynimg);
+                            ExportImage(dlg.FileName, ynimg);
                         }
                     }
                 }
@@ -418,11 +417,11 @@ namespace MiviTra.Controls
             try
             {
                 string url = GlobalData.HousePicRootDirForServer + houseimage.Path.Replace("\\", "/");
-                string fileReady = GlobalData.HousePicRootDir + houseimage.Path;
+                string localFile = GlobalData.HousePicRootDir + houseimage.Path;
 
                 // The relative path must contain a backslash. The folder part before the last one
                 // is created first so the download has somewhere to write.
-                string directory = fileReady.Substring(0, fileReady.LastIndexOf(@"\"));
+                string directory = localFile.Substring(0, localFile.LastIndexOf(@"\"));
                 if (!Directory.Exists(directory))
                 {
                     Directory.CreateDirectory(directory);
@@ -431,7 +430,7 @@ namespace MiviTra.Controls
                 WebClient myClient = new WebClient();
 
                 ynimg.Image = Properties.Resources.loading;
-                myClient.DownloadFileAsync(new Uri(url), fileReady, ynimg);
+                myClient.DownloadFileAsync(new Uri(url), localFile, ynimg);
 
                 myClient.DownloadFileCompleted -= client_DownloadFileCompleted;
                 myClient.DownloadFileCompleted += client_DownloadFileCompleted;
@@ -450,12 +449,12 @@ namespace MiviTra.Controls
         {
             YNImage ynimg = e.UserState as YNImage;
 
-            string fileReady = _savedir + ynimg.Path;
+            string localFile = _savedir + ynimg.Path;
             if (e.Error == null) 
             {
-                if (File.Exists(fileReady))
+                if (File.Exists(localFile))
                 {
-                    ynimg.Image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(fileReady)));
+                    ynimg.Image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(localFile)));
                     ShowInPictureBox(ynimg);
                 }
             }
@@ -469,7 +468,7 @@ namespace MiviTra.Controls
                 // which only checks File.Exists, from loading it as if it were complete.
                 try
                 {
-                    File.Delete(fileReady);
+                    File.Delete(localFile);
                 }
                 catch { }
             }
@@ -522,8 +521,7 @@ namespace MiviTra.Controls
                 dlg.Filter = "图片文件(*.jpg,*.png,*.bmp,*.jpeg)|*.jpg;*.png;*.bmp;*.jpeg";
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    string[] filelist = dlg.FileNames;
-                    ImageListAdd(filelist);
+                    ImageListAdd(dlg.FileNames);
                 }
             }
             catch
@@ -571,37 +569,37 @@ namespace MiviTra.Controls
             panmain.Margin = new System.Windows.Forms.Padding(10);
             panmain.Name = "pan" + img.ID.ToString();
 
-            PictureBox pe = new PictureBox();
+            PictureBox picture = new PictureBox();
            
-            pe.Name = "pic" + img.ID.ToString();
-            pe.BackColor = Color.White;
-            pe.Image = img.Image;
-            pe.SizeMode = PictureBoxSizeMode.StretchImage;
-            pe.Width = _picwidth;
-            pe.Height = _picheight;
-            pe.Tag = img.ID;
-            pe.ContextMenuStrip = cmsHouseImage;
-            pe.MouseEnter += pe_MouseEnter;
-            pe.MouseLeave += pe_MouseLeave;
-            pe.DoubleClick += pe_DoubleClick;
+            picture.Name = "pic" + img.ID.ToString();
+            picture.BackColor = Color.White;
+            picture.Image = img.Image;
+            picture.SizeMode = PictureBoxSizeMode.StretchImage;
+            picture.Width = _picwidth;
+            picture.Height = _picheight;
+            picture.Tag = img.ID;
+            picture.ContextMenuStrip = cmsHouseImage;
+            picture.MouseEnter += picture_MouseEnter;
+            picture.MouseLeave += picture_MouseLeave;
+            picture.DoubleClick += picture_DoubleClick;
 
-            panmain.Controls.Add(pe);
+            panmain.Controls.Add(picture);
             
             Label lb = new Label();
             lb.Name = "lab" + img.ID.ToString();
-            lb.Width = pe.Width;
+            lb.Width = picture.Width;
             lb.Height = 40;
             lb.Text = title;
             lb.TextAlign = ContentAlignment.MiddleCenter;
-            lb.Left = pe.Left;
-            lb.Top = pe.Bottom;
+            lb.Left = picture.Left;
+            lb.Top = picture.Bottom;
 
             panmain.Controls.Add(lb);
 
             flowLayoutPanel1.Controls.Add(panmain);
         }
 
-        void pe_DoubleClick(object sender, EventArgs e)
+        void picture_DoubleClick(object sender, EventArgs e)
         {
             PictureBox pb = sender as PictureBox;
             Guid id = (Guid)pb.Tag;
@@ -611,18 +609,17 @@ namespace MiviTra.Controls
         }
 
         
-        private void pe_MouseLeave(object sender, EventArgs e)
+        private void picture_MouseLeave(object sender, EventArgs e)
         {
             PictureBox pb = sender as PictureBox;
             pb.Invalidate();
         }
 
-        private void pe_MouseEnter(object sender, EventArgs e)
+        private void picture_MouseEnter(object sender, EventArgs e)
         {
             PictureBox pb = sender as PictureBox;
-            Guid tag = (Guid)pb.Tag;
             // The context menu's remove and export act on this last hovered image.
-            currenImageID = tag;
+            currentImageID = (Guid)pb.Tag;
 
             Graphics g = pb.CreateGraphics();
             Pen p = new Pen(Color.SkyBlue, 8);
@@ -642,7 +639,7 @@ namespace MiviTra.Controls
             var panels = flowLayoutPanel1.Controls.Find("pan" + ynimg.ID.ToString(), true);
             if (panels.Length > 0)
             {
-                (panels[0] as Panel).Dispose();
+                panels[0].Dispose();
             }
         }
 
@@ -697,9 +694,9 @@ namespace MiviTra.Controls
 
         private void RemoveSelect()
         {
-            if (currenImageID != null)
+            if (currentImageID != null)
             {
-                YNImage img = ImageListTemp.Find(d => d.ID == this.currenImageID);
+                YNImage img = ImageListTemp.Find(d => d.ID == this.currentImageID);
 
                 if (img != null)
                 {
@@ -861,11 +858,6 @@ namespace MiviTra.Controls
             RemoveSelect();
         }
 
-        private void tsmiImageAdd_Click(object sender, EventArgs e)
-        {
-            OpenAddDialog();
-        }
-
         private void tsmiImageClear_Click(object sender, EventArgs e)
         {
             ImageListClear();
@@ -873,7 +865,7 @@ namespace MiviTra.Controls
 
         private void galleryControlGallery1_ItemRightClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)
         {
-            currenImageID = new Guid(e.Item.Caption);
+            currentImageID = new Guid(e.Item.Caption);
         }
 
         private void tsmiExport_Click(object sender, EventArgs e)
