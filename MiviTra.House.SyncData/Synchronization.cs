@@ -26,7 +26,7 @@ namespace MiviTra.House.SyncData
             {
                 // Touching a table forces the context to initialise at construction; any failure
                 // here is swallowed and will surface on first real use.
-                var c = db.Set<City>().First();
+                db.Set<City>().First();
             }
             catch
             {
@@ -108,9 +108,7 @@ namespace MiviTra.House.SyncData
             if (task != null)
             {
                 string sql = string.Format("SELECT * FROM [{0}] WHERE [{1}]=@kv", task.TableName, task.KeyName);
-                // A null key value is passed as DBNull; note that "= @kv" never matches NULL in
-                // SQL, so such a task yields an empty table.
-                SqlCeParameter[] sqlceParams = new SqlCeParameter[] { new SqlCeParameter("@kv", (object)task.KeyValue ?? DBNull.Value) };
+                SqlCeParameter[] sqlceParams = new SqlCeParameter[] { new SqlCeParameter("@kv", task.KeyValue) };
                 DataTable dt = Sqlhelper.ExecuteDataTable(CommandType.Text, sql, sqlceParams);
                 dt.TableName = task.TableName;
                 return dt;
@@ -151,7 +149,7 @@ namespace MiviTra.House.SyncData
                     // gives -5 and is included.
                     sql += string.Format(" AND (DATEDIFF([second], [{0}], '{1}') < 0) ", sync.CompareField, lastSyncTime.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
                 }
-                DataTable dt = new DataTable();
+                DataTable dt;
                 bool isHasfilter = false;
                 // FilterForUp takes precedence over Filter; only one of them is ever appended.
                 if (!string.IsNullOrEmpty(sync.FilterForUp))//当关联字段全部为空时，使用古老的筛选机制
@@ -355,8 +353,7 @@ namespace MiviTra.House.SyncData
                 {
                     sql += string.Format(" AND (DATEDIFF([second], [{0}], '{1}') < 0) ", sync.CompareField, lastSyncTime.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
                 }
-                DataTable dt = new DataTable();
-                dt = Sqlhelper.ExecuteDataTable(CommandType.Text, sql);
+                DataTable dt = Sqlhelper.ExecuteDataTable(CommandType.Text, sql);
                 dt.TableName = sync.TableName;
                 return dt.Copy();
             }
