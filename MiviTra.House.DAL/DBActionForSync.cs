@@ -16,7 +16,7 @@ namespace MiviTra.House.DAL
     public class DBActionForSync
     {
         /// <summary>
-        /// The context is held, not created, here; queued Remove tasks are added to it and are
+        /// The context is held, not created, here; queued Delete tasks are added to it and are
         /// written only when its caller saves.
         /// </summary>
         public DBActionForSync(System.Data.Entity.DbContext _db)
@@ -69,9 +69,9 @@ namespace MiviTra.House.DAL
                 // synced.
                 if (InSyncTable(tableName))
                 {
-                    // Add and Update tasks are written straight through SQL, outside the context's
+                    // Insert and Update tasks are written straight through SQL, outside the context's
                     // own save.
-                    SyncTaskAdd(SyncAction.Add, tableName, keyName, keyValue);
+                    SyncTaskAdd(SyncAction.Insert, tableName, keyName, keyValue);
                 }
             }
             catch (Exception ex)
@@ -132,14 +132,14 @@ namespace MiviTra.House.DAL
                 string tableName = entityKey.EntitySetName;
                 //关键字
                 string keyName = entityKey.EntityKeyValues[0].Key;
-                // A pending task for the key is merged first: an unsent Add is cancelled and an
+                // A pending task for the key is merged first: an unsent Insert is cancelled and an
                 // Update becomes the delete, so no second task is queued for them.
-                if (InSyncTable(tableName) && !TaskExistAndProcess(keyName, keyValue, SyncAction.Remove))
+                if (InSyncTable(tableName) && !TaskExistAndProcess(keyName, keyValue, SyncAction.Delete))
                 {
-                    // A new Remove task goes through the context, so it lands only if the context
+                    // A new Delete task goes through the context, so it lands only if the context
                     // is saved afterwards.
                     SyncTask syncTask = new SyncTask();
-                    syncTask.SyncAction = SyncAction.Remove;
+                    syncTask.SyncAction = SyncAction.Delete;
                     syncTask.TableName = tableName;
                     syncTask.KeyName = keyName;
                     syncTask.KeyValue = keyValue;
@@ -227,18 +227,18 @@ namespace MiviTra.House.DAL
                     // Only the first pending row is considered; any further rows for the same key
                     // are left as they are.
                     var dr = dt.Rows[0];
-                    int action1 = Convert.ToInt32(dr["SyncAction"]);
+                    int pendingAction = Convert.ToInt32(dr["SyncAction"]);
                     //如果已有记录插入记录动作,但是还未同步的情况下
 
                     //删除情况:1.如果是新增加的记录删除:直接删除此同步记录
                     //2.如果是修改则把记录动作改成删除,记录同步时间
                     //3.如果是其他情况则不相应
-                    if (action1 == (int)SyncAction.Add)
+                    if (pendingAction == (int)SyncAction.Insert)
                     {
                         //如果是新增加的记录删除:直接删除此同步记录
-                        if (action == SyncAction.Remove)
+                        if (action == SyncAction.Delete)
                         {
-                            // An Add that was never sent followed by a Remove cancels out: the
+                            // An Insert that was never sent followed by a Delete cancels out: the
                             // task is deleted and nothing is sent.
                             SqlCeParameter[] deleteParameter ={
                                                new SqlCeParameter("@ID",dr["ID"])
@@ -247,29 +247,29 @@ namespace MiviTra.House.DAL
                         }
                     }
                     //修改情况:如果是删除则把记录动作改成删除,并记录同步时间
-                    else if (action1 == (int)SyncAction.Update)
+                    else if (pendingAction == (int)SyncAction.Update)
                     {
                         //修改则把记录动作改成删除,记录同步时间
-                        StringBuilder sql1 = new StringBuilder("UPDATE SyncTask SET ");
+                        StringBuilder updateSql = new StringBuilder("UPDATE SyncTask SET ");
 
-                        // After a pending Update, a Remove turns the task into a delete; a second
+                        // After a pending Update, a Delete turns the task into a delete; a second
                         // Update only refreshes its time.
-                        if (action == SyncAction.Remove)
+                        if (action == SyncAction.Delete)
                         {
                             // The action is written as the literal 0, which must stay the numeric
-                            // value of SyncAction.Remove.
-                            sql1.Append(" SyncAction = 0 ,");
+                            // value of SyncAction.Delete.
+                            updateSql.Append(" SyncAction = 0 ,");
                         }
-                        sql1.Append(" SyncTime = @SyncTime WHERE ID=@ID");
+                        updateSql.Append(" SyncTime = @SyncTime WHERE ID=@ID");
                         SqlCeParameter[] parameter ={
                                                new SqlCeParameter("@SyncTime",DateTimeHelper.GetMyClockNow()),
                                                new SqlCeParameter("@ID",dr["ID"]),
                                            };
                         //更新记录
-                        Sqlhelper.ExecuteNonQuery(System.Data.CommandType.Text, sql1.ToString(), parameter);
+                        Sqlhelper.ExecuteNonQuery(System.Data.CommandType.Text, updateSql.ToString(), parameter);
                     }
-                    // True means "handled", so the caller inserts nothing; a pending Add followed
-                    // by an Update keeps the Add, which already carries the latest row.
+                    // True means "handled", so the caller inserts nothing; a pending Insert followed
+                    // by an Update keeps the Insert, which already carries the latest row.
                     return true;
                 }
                 return false;
@@ -290,32 +290,31 @@ namespace MiviTra.House.DAL
         private System.Data.Entity.Core.EntityKey GetEntityKey(object entity)
         {
             // Throws if the entity is not tracked by this context; callers catch and log it.
-            var entityKey = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)db).ObjectContext.ObjectStateManager.GetObjectStateEntry(entity).EntityKey;
-            return entityKey;
+            return ((System.Data.Entity.Infrastructure.IObjectContextAdapter)db).ObjectContext.ObjectStateManager.GetObjectStateEntry(entity).EntityKey;
         }
 
 
         /// <summary>
         /// 比较两个实体的属性参数值
         /// </summary>
-        /// <param name="OriginalValues">原始值</param>
-        /// <param name="CurrentValues">当前值</param>
-        /// <param name="propertiesToPrint">属性合集</param>
-        private bool CompareDbPropertyValues(System.Data.Entity.Infrastructure.DbPropertyValues OriginalValues,System.Data.Entity.Infrastructure.DbPropertyValues CurrentValues, System.Collections.Generic.IEnumerable<string> propertiesToPrint)
+        /// <param name="originalValues">原始值</param>
+        /// <param name="currentValues">当前值</param>
+        /// <param name="propertyNames">属性合集</param>
+        private bool CompareDbPropertyValues(System.Data.Entity.Infrastructure.DbPropertyValues originalValues,System.Data.Entity.Infrastructure.DbPropertyValues currentValues, System.Collections.Generic.IEnumerable<string> propertyNames)
         {
             //原始参数值类型
-            foreach (string propertyName in propertiesToPrint)
+            foreach (string propertyName in propertyNames)
             {
                 // Complex properties come back as nested DbPropertyValues and are compared field
                 // by field.
-                object originalValue = OriginalValues[propertyName];
-                object currentValue = CurrentValues[propertyName];
+                object originalValue = originalValues[propertyName];
+                object currentValue = currentValues[propertyName];
                 // 如果是复杂类        
                 if (originalValue is System.Data.Entity.Infrastructure.DbPropertyValues)
                 {
-                    System.Data.Entity.Infrastructure.DbPropertyValues originalValues = (System.Data.Entity.Infrastructure.DbPropertyValues)originalValue;
-                    System.Data.Entity.Infrastructure.DbPropertyValues CurrentValues1 = (System.Data.Entity.Infrastructure.DbPropertyValues)currentValue;
-                    if (!CompareDbPropertyValues(originalValues, CurrentValues1, originalValues.PropertyNames))
+                    System.Data.Entity.Infrastructure.DbPropertyValues originalComplexValues = (System.Data.Entity.Infrastructure.DbPropertyValues)originalValue;
+                    System.Data.Entity.Infrastructure.DbPropertyValues currentComplexValues = (System.Data.Entity.Infrastructure.DbPropertyValues)currentValue;
+                    if (!CompareDbPropertyValues(originalComplexValues, currentComplexValues, originalComplexValues.PropertyNames))
                     {
                         return false;
                     }
@@ -356,7 +355,7 @@ namespace MiviTra.House.DAL
         private System.Collections.Generic.IEnumerable<string> GetKeyPropertyNames(object entity)
         {
             // This casts the class itself to IObjectContextAdapter rather than going through db.
-            return ((System.Data.Entity.Infrastructure.IObjectContextAdapter)(object)this)
+            return ((System.Data.Entity.Infrastructure.IObjectContextAdapter)this)
                 .ObjectContext
                 .ObjectStateManager
                 .GetObjectStateEntry(entity)
