@@ -13,7 +13,7 @@ namespace MiviTra.House.DAL
         /// <param name="sql"></param>
         /// <param name="parameters"></param>
         /// <returns></returns>
-        public static DataTable SqlQueryForDataTatable(this System.Data.Entity.Database db, string sql, SqlCeParameter[] parameters)
+        public static DataTable SqlQueryForDataTable(this System.Data.Entity.Database db, string sql, SqlCeParameter[] parameters)
         {
             // A separate SqlCeConnection is opened from the context's connection string, so the
             // query runs outside the context's own connection.

@@ -35,7 +35,7 @@ namespace MiviTra.House.DAL
         /// <summary>
         /// pageIndex starts at 0: page 2 of 20 rows skips 40 rows and takes 20.
         /// </summary>
-        public static IQueryable<TEntity> Paginate<TEntity,S>(this IQueryable<TEntity> queryable, Expression<Func<TEntity,S>> orderBy, int pageIndex, int pageCount, bool ascending) where TEntity : class
+        public static IQueryable<TEntity> Paginate<TEntity,S>(this IQueryable<TEntity> queryable, Expression<Func<TEntity,S>> orderBy, int pageIndex, int pageSize, bool ascending) where TEntity : class
         {
             var objQuery = queryable as ObjectQuery<TEntity>;
             if (objQuery != null)
@@ -48,15 +48,15 @@ namespace MiviTra.House.DAL
                                                 CultureInfo.InvariantCulture,
                                                 "it.{0} {1}", orderByField, ascending ? "asc" : "desc"
                                             ),
-                                            "@skip", new ObjectParameter("skip", pageIndex * pageCount)
+                                            "@skip", new ObjectParameter("skip", pageIndex * pageSize)
                                     )
-                                    .Top("@limit", new ObjectParameter("limit", pageCount));
+                                    .Top("@limit", new ObjectParameter("limit", pageSize));
             }
             else
             {
                 return queryable.OrderBy(orderBy)
-                                    .Skip(pageIndex * pageCount)
-                                    .Take(pageCount);
+                                    .Skip(pageIndex * pageSize)
+                                    .Take(pageSize);
             }
         }
         
