@@ -32,14 +32,14 @@ namespace MiviTra.House.BLL
             //删除图片
             foreach (HouseImage item in t)
             {
-                string dir = GlobalData.HousePicRootDir + item.Path;
-                if (File.Exists(dir))
+                string filePath = GlobalData.HousePicRootDir + item.Path;
+                if (File.Exists(filePath))
                 {
                     try
                     {
                         // A file that is locked or cannot be deleted is skipped, and the remaining
                         // files are still processed.
-                        File.Delete(dir);
+                        File.Delete(filePath);
                     }
                     catch { }
                 }

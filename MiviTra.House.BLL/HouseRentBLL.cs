@@ -106,13 +106,13 @@ namespace MiviTra.House.BLL
         /// <summary>
         /// 同步单条出租数据
         /// </summary>
-        public async Task<bool> SyncData(HouseRent HouseModel, string token, Guid userid) {
+        public async Task<bool> SyncData(HouseRent model, string token, Guid userid) {
             try {
                 var ds = new DataSet();
                 // Rows are gathered by HouseID, not the entity ID, so every row sharing that house
                 // is sent.
-                Guid houseID = HouseModel.HouseID;
-                Guid communityID = HouseModel.CommunityID;
+                Guid houseID = model.HouseID;
+                Guid communityID = model.CommunityID;
                 //出租小区子表
                 string cmdCommunity = "Select * from Community Where ID = @ID";
                 DataTable dtCommunity = Sqlhelper.ExecuteDataTable(CommandType.Text, cmdCommunity,
@@ -158,28 +158,28 @@ namespace MiviTra.House.BLL
                 using (APISoapClient API = new APISoapClient()) {
                     bool retval = await Task.Factory.StartNew<bool>(() =>
                     {
-                        Synchronization Sync = new Synchronization();
+                        Synchronization sync = new Synchronization();
                         //获取获提交失败的删除任务，进行同步
-                        List<SyncTask> list = Sync.GetSyncTaskToServer();
+                        List<SyncTask> list = sync.GetSyncTaskToServer();
                         if (list != null)
                         {
-                            string jsStr = JsonConvert.SerializeObject(list);//序列化同步任务列表，发送给服务端，进行反序列化
+                            string syncTasksJson = JsonConvert.SerializeObject(list);//序列化同步任务列表，发送给服务端，进行反序列化
 
-                            Guid[] retuserd;
-                            //reuserd返回客户端成功执行的SyncTask.ID
-                            API.SyncDeleteFromLocalForBatch(out retuserd, token, userid, jsStr);
+                            Guid[] succeededTaskIDs;
+                            //succeededTaskIDs返回客户端成功执行的SyncTask.ID
+                            API.SyncDeleteFromLocalForBatch(out succeededTaskIDs, token, userid, syncTasksJson);
                             // Only IDs the server reports as done are marked; tasks not returned
                             // stay pending for the next sync.
-                            if (retuserd.Length > 0)
+                            if (succeededTaskIDs.Length > 0)
                             {
-                                Sync.TaskSucessForBatch(retuserd);//将已成功的Task标记为 Succ
+                                sync.TaskSucessForBatch(succeededTaskIDs);//将已成功的Task标记为 Succ
                             }
 
                         }
 
                         //执行从服务器删除过来的任务列表
                         string deleteList = API.GetSyncDeleteList(GlobalData.LoginInfo.Token, GlobalData.LoginInfo.UserID, DateTime.Now.AddMinutes(-1));
-                        Sync.SyncDeleteFromServer(deleteList);
+                        sync.SyncDeleteFromServer(deleteList);
 
                         //向服务器提交本地数据
                         bool res = API.SyncDataFromClient(token, userid, ds);
@@ -204,8 +204,8 @@ namespace MiviTra.House.BLL
                 {
                     //Invoke WebService;
                     DataSet ds = API.GetSyncDataSetForHouse(token, userid, pageIndex, pageSize, "HouseRent");
-                    Synchronization Sync = new Synchronization();
-                    Sync.SyncDataFromServer(ds, GlobalData.LoginInfo);
+                    Synchronization sync = new Synchronization();
+                    sync.SyncDataFromServer(ds, GlobalData.LoginInfo);
                     return true;
                 }
                 catch (Exception ex)

@@ -97,14 +97,14 @@ namespace MiviTra.House.BLL
                 Guid houseRentDemandID = model.ID;
                 //求租房源
                 string cmdHouseRentDemand = "Select * from HouseRentDemand Where ID = @ID";
-                DataTable dtHouseSaleDemand = Sqlhelper.ExecuteDataTable(CommandType.Text, cmdHouseRentDemand,
+                DataTable dtHouseRentDemand = Sqlhelper.ExecuteDataTable(CommandType.Text, cmdHouseRentDemand,
                     new SqlCeParameter("@ID", houseRentDemandID));
-                dtHouseSaleDemand.TableName = "HouseRentDemand";
+                dtHouseRentDemand.TableName = "HouseRentDemand";
                 // An ID with no local row yields an empty DataSet, which is still sent to the
                 // service.
-                if (dtHouseSaleDemand.Rows.Count > 0)
+                if (dtHouseRentDemand.Rows.Count > 0)
                 {
-                    ds.Tables.Add(dtHouseSaleDemand.Copy());
+                    ds.Tables.Add(dtHouseRentDemand.Copy());
                 }
                 using (APISoapClient API = new APISoapClient())
                 {

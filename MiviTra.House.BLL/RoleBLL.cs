@@ -6,9 +6,9 @@ namespace MiviTra.House.BLL
 {
     public class RoleBLL : BaseBLL<Model.Role>, IRoleBLL
     {
-        public List<Model.Role> GetCompanyRoleList(Model.Company comany)
+        public List<Model.Role> GetCompanyRoleList(Model.Company company)
         {
-            return GetList(r => !r.IsDelete && (r.CompanyID == comany.CompanyID || r.CustomAdd == false), r => r.Sort, true).ToList();
+            return GetList(r => !r.IsDelete && (r.CompanyID == company.CompanyID || r.CustomAdd == false), r => r.Sort, true).ToList();
         }
     }
 }
