@@ -150,8 +150,7 @@ namespace MiviTra.House.BLL
         {
             // AsNoTracking has no effect on a count, since Count returns a number and loads no
             // entities.
-            var result = db.Set<T>().Where(whereLambda).AsNoTracking().Count();
-            return result;
+            return db.Set<T>().Where(whereLambda).AsNoTracking().Count();
         }
 
         /// <summary>
@@ -216,8 +215,8 @@ namespace MiviTra.House.BLL
         {
             // The matching rows are loaded first so that each one passes through DBActionRemove;
             // an empty match returns false.
-            T[] model = db.Set<T>().Where<T>(whereLambda).ToArray();
-            return RemoveRange(model);
+            T[] entities = db.Set<T>().Where<T>(whereLambda).ToArray();
+            return RemoveRange(entities);
         }
         #endregion
 

@@ -156,7 +156,7 @@ namespace MiviTra.House.BLL
                 }
 
                 using (APISoapClient API = new APISoapClient()) {
-                    bool retval = await Task.Factory.StartNew<bool>(() =>
+                    return await Task.Factory.StartNew<bool>(() =>
                     {
                         Synchronization sync = new Synchronization();
                         //获取获提交失败的删除任务，进行同步
@@ -182,10 +182,8 @@ namespace MiviTra.House.BLL
                         sync.SyncDeleteFromServer(deleteList);
 
                         //向服务器提交本地数据
-                        bool res = API.SyncDataFromClient(token, userid, ds);
-                        return res;
+                        return API.SyncDataFromClient(token, userid, ds);
                     });
-                return retval;
                 }
                 
             } catch (Exception ex) {

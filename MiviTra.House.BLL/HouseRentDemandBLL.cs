@@ -110,8 +110,7 @@ namespace MiviTra.House.BLL
                 {
                     // The SOAP call is blocking, so it runs on a pool thread; the using block
                     // keeps the client open until the awaited call returns.
-                    bool retval = await System.Threading.Tasks.Task.Factory.StartNew<bool>(() => API.SyncDataFromClient(token, userid, ds));
-                    return retval;
+                    return await System.Threading.Tasks.Task.Factory.StartNew<bool>(() => API.SyncDataFromClient(token, userid, ds));
                 }
 
             }

@@ -109,8 +109,7 @@ namespace MiviTra.House.BLL
                 using (APISoapClient API = new APISoapClient()) {
                     // The SOAP call is blocking, so it runs on a pool thread; the using block
                     // keeps the client open until the awaited call returns.
-                    bool retval = await Task.Factory.StartNew<bool>(() => API.SyncDataFromClient(token, userid, ds));
-                    return retval;
+                    return await Task.Factory.StartNew<bool>(() => API.SyncDataFromClient(token, userid, ds));
                 }
                
             }
