@@ -246,10 +246,10 @@ namespace MiviTra.House.BLL
                 var ds = new System.Data.DataSet();
                 var id = model.UserID;
                 var strSQL = string.Format("Select * from {0} Where {1} = @UserID", "DepartmentUser", "UserID");
-                var dtTemp = Sqlhelper.ExecuteDataTable(CommandType.Text, strSQL, new[] { new SqlCeParameter("@UserID", id) });
-                dtTemp.TableName = "DepartmentUser";
-                if (dtTemp.Rows.Count > 0)
-                    ds.Tables.Add(dtTemp.Copy());
+                var table = Sqlhelper.ExecuteDataTable(CommandType.Text, strSQL, new[] { new SqlCeParameter("@UserID", id) });
+                table.TableName = "DepartmentUser";
+                if (table.Rows.Count > 0)
+                    ds.Tables.Add(table.Copy());
                 using (var API = new APISoapClient())
                 {
                     return await Task.Factory.StartNew(() => API.SyncDataFromClient(token, userid, ds));
@@ -266,25 +266,25 @@ namespace MiviTra.House.BLL
             try
             {
                 var ds = new System.Data.DataSet();
-                var ids = new List<string>();
+                var paramNames = new List<string>();
                 var parameters = new List<SqlCeParameter>();
                 foreach (var model in models)
                 {
                     var paramName = "@p" + parameters.Count;
-                    ids.Add(paramName);
+                    paramNames.Add(paramName);
                     parameters.Add(new SqlCeParameter(paramName, model.UserID));
                 }
                 // With no users the list is NULL, which matches no row, so nothing is synced.
-                string strIDs = "NULL";
-                if (ids.Count > 0)
+                string inList = "NULL";
+                if (paramNames.Count > 0)
                 {
-                    strIDs = string.Join(",", ids);
+                    inList = string.Join(",", paramNames);
                 }
-                var strSQL = string.Format("Select * from {0} Where {1} in ({2})", "DepartmentUser", "UserID", strIDs);
-                var dtTemp = Sqlhelper.ExecuteDataTable(CommandType.Text, strSQL, parameters.ToArray());
-                dtTemp.TableName = "DepartmentUser";
-                if (dtTemp.Rows.Count > 0)
-                    ds.Tables.Add(dtTemp.Copy());
+                var strSQL = string.Format("Select * from {0} Where {1} in ({2})", "DepartmentUser", "UserID", inList);
+                var table = Sqlhelper.ExecuteDataTable(CommandType.Text, strSQL, parameters.ToArray());
+                table.TableName = "DepartmentUser";
+                if (table.Rows.Count > 0)
+                    ds.Tables.Add(table.Copy());
                 using (var API = new APISoapClient())
                 {
                     return await Task.Factory.StartNew(() => API.SyncDataFromClient(token, userid, ds));
