@@ -97,21 +97,20 @@ namespace MiviTra.House.BLL
                 Guid houseRentDemandID = model.ID;
                 //求租房源
                 string cmdHouseRentDemand = "Select * from HouseRentDemand Where ID = @ID";
-                DataTable dtHouseSaleDemand = Sqlhelper.ExecuteDataTable(CommandType.Text, cmdHouseRentDemand,
+                DataTable dtHouseRentDemand = Sqlhelper.ExecuteDataTable(CommandType.Text, cmdHouseRentDemand,
                     new SqlCeParameter("@ID", houseRentDemandID));
-                dtHouseSaleDemand.TableName = "HouseRentDemand";
+                dtHouseRentDemand.TableName = "HouseRentDemand";
                 // An ID with no local row yields an empty DataSet, which is still sent to the
                 // service.
-                if (dtHouseSaleDemand.Rows.Count > 0)
+                if (dtHouseRentDemand.Rows.Count > 0)
                 {
-                    ds.Tables.Add(dtHouseSaleDemand.Copy());
+                    ds.Tables.Add(dtHouseRentDemand.Copy());
                 }
                 using (APISoapClient API = new APISoapClient())
                 {
                     // The SOAP call is blocking, so it runs on a pool thread; the using block
                     // keeps the client open until the awaited call returns.
-                    bool retval = await System.Threading.Tasks.Task.Factory.StartNew<bool>(() => API.SyncDataFromClient(token, userid, ds));
-                    return retval;
+                    return await System.Threading.Tasks.Task.Factory.StartNew<bool>(() => API.SyncDataFromClient(token, userid, ds));
                 }
 
             }
