@@ -85,24 +85,22 @@ namespace MiviTra.House.Main
                 try
                 {
                     APISoapClient api = new APISoapClient();
-                    SoftUpdater Updater = api.GetSoftUpdater();
-                    if (Updater != null)
+                    SoftUpdater updater = api.GetSoftUpdater();
+                    if (updater != null)
                     {
-                        Version vNew = new Version(Updater.Version);
+                        Version vNew = new Version(updater.Version);
                         Version vCurrent = GetVersion();
                         if (vNew.CompareTo(vCurrent) > 0)
                         {
-                            string url = Updater.ZipFileUrl;
-                            string execFile = Updater.ExecuteFile;
                             if (MsgBox.Question("发现新版本，请立即更新！") == DialogResult.OK)
                             {
-                                string autopUpdater = Path.Combine(Application.StartupPath, "AutoUpdater.exe"); // Mono runs it from the path as given
-                                if (File.Exists(autopUpdater))
+                                string autoUpdater = Path.Combine(Application.StartupPath, "AutoUpdater.exe"); // Mono runs it from the path as given
+                                if (File.Exists(autoUpdater))
                                 {
                                     gotoUpdate = true;
                                     Process process = new Process();
                                     process.StartInfo.Arguments = vCurrent.ToString();
-                                    process.StartInfo.FileName = autopUpdater;
+                                    process.StartInfo.FileName = autoUpdater;
                                     process.Start();
                                     Invoke(new Action(Close)); // CheckUpdate runs on a worker thread
                                 }
@@ -142,21 +140,19 @@ namespace MiviTra.House.Main
             {
                 if (e.Result != null)
                 {
-                    SoftUpdater Updater = e.Result;
-                    Version vNew = new Version(Updater.Version);
+                    SoftUpdater updater = e.Result;
+                    Version vNew = new Version(updater.Version);
                     Version vCurrent = GetVersion();
                     if (vNew.CompareTo(vCurrent) > 0)
                     {
-                        string url = Updater.ZipFileUrl;
-                        string execFile = Updater.ExecuteFile;
                         if (MsgBox.Question("发现新版本，是否立即更新！") == DialogResult.OK)
                         {
-                            string autopUpdater = Path.Combine(Application.StartupPath, "AutoUpdater.exe"); // Mono runs it from the path as given
-                            if (File.Exists(autopUpdater))
+                            string autoUpdater = Path.Combine(Application.StartupPath, "AutoUpdater.exe"); // Mono runs it from the path as given
+                            if (File.Exists(autoUpdater))
                             {
                                 Process process = new Process();
                                 process.StartInfo.Arguments = vCurrent.ToString();
-                                process.StartInfo.FileName = autopUpdater;
+                                process.StartInfo.FileName = autoUpdater;
                                 process.Start();
                                 this.Close();
                                 success = false;
@@ -188,7 +184,7 @@ namespace MiviTra.House.Main
 
         private void FrmLogin_Load(object sender, EventArgs e)
         {
-            GetPassprotConfig();
+            GetPassportConfig();
         }
 
         private void CheckLoginModel()
@@ -376,7 +372,7 @@ namespace MiviTra.House.Main
         /// <summary>
         /// 获取登录手机和密码
         /// </summary>
-        private void GetPassprotConfig()
+        private void GetPassportConfig()
         {
             try
             {
