@@ -23,7 +23,7 @@ namespace MiviTra.House.Main
         /// <summary>
         /// 暂未开放的功能的提示
         /// </summary>
-        string Msg = "该功能暂未开放，敬请期待！";
+        string notOpenMessage = "该功能暂未开放，敬请期待！";
 
         public FrmMain()
         {
@@ -82,7 +82,7 @@ namespace MiviTra.House.Main
         private void barBtnSoft_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string mess = "程序集版本：" + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString() + "\n";
-            mess += "文件版本：" + System.Windows.Forms.Application.ProductVersion.ToString() + "\n";
+            mess += "文件版本：" + System.Windows.Forms.Application.ProductVersion + "\n";
             MsgBox.Message("当前软件版本号：" + mess);
         }
 
@@ -218,7 +218,7 @@ namespace MiviTra.House.Main
 
         private void sBtnRentMass_Click(object sender, EventArgs e)
         {
-            MsgBox.Message(this.Msg);
+            MsgBox.Message(this.notOpenMessage);
         }
 
         #endregion
@@ -227,12 +227,12 @@ namespace MiviTra.House.Main
 
         private void sBtnTaskAdd_Click(object sender, EventArgs e)
         {
-            MsgBox.Message(this.Msg);
+            MsgBox.Message(this.notOpenMessage);
         }
 
         private void sBtnTraking_Click(object sender, EventArgs e)
         {
-            MsgBox.Message(this.Msg);
+            MsgBox.Message(this.notOpenMessage);
         }
 
         #endregion
@@ -241,12 +241,12 @@ namespace MiviTra.House.Main
 
         private void sBtnHT_Click(object sender, EventArgs e)
         {
-            MsgBox.Message(this.Msg);
+            MsgBox.Message(this.notOpenMessage);
         }
 
         private void btnYJFC_Click(object sender, EventArgs e)
         {
-            MsgBox.Message(this.Msg);
+            MsgBox.Message(this.notOpenMessage);
         }
 
         #endregion
@@ -255,17 +255,17 @@ namespace MiviTra.House.Main
 
         private void sBtnLMAdd_Click(object sender, EventArgs e)
         {
-            MsgBox.Message(this.Msg);
+            MsgBox.Message(this.notOpenMessage);
         }
 
         private void sBtnLMHouse_Click(object sender, EventArgs e)
         {
-            MsgBox.Message(this.Msg);
+            MsgBox.Message(this.notOpenMessage);
         }
 
         private void sBtnLMDT_Click(object sender, EventArgs e)
         {
-            MsgBox.Message(this.Msg);
+            MsgBox.Message(this.notOpenMessage);
         }
 
         #endregion
@@ -307,8 +307,8 @@ namespace MiviTra.House.Main
 
                 try
                 {
-                    ConfigHelper cHeper = new ConfigHelper(GlobalData.SettingFilePath);
-                    cHeper.SetConfigValue("SkinName", skinName);
+                    ConfigHelper configHelper = new ConfigHelper(GlobalData.SettingFilePath);
+                    configHelper.SetConfigValue("SkinName", skinName);
                 }
                 catch (Exception ex)
                 {
@@ -321,11 +321,11 @@ namespace MiviTra.House.Main
         {
             try
             {
-                string skinName = e.Item.Caption;
+                string sizeName = e.Item.Caption;
 
                 string fontsize = "9";
 
-                switch (skinName)
+                switch (sizeName)
                 {
                     case "默认":
                         fontsize = "9";
