@@ -37,14 +37,14 @@ namespace MiviTra.House.Main
         public FrmXmsMain()
         {
             InitializeComponent();
-            this.IniWebview2();
+            this.InitWebView2();
             this.mpbarLoading.BringToFront();
         }
 
         /// <summary>
         /// 初始化webroweser控件
         /// </summary>
-        private void IniWebview2()
+        private void InitWebView2()
         {
             this.webView2 = new Microsoft.Web.WebView2.WinForms.WebView2()
             {
@@ -133,8 +133,8 @@ namespace MiviTra.House.Main
         public void GotoXms()
         {
             var url = "https://fc6868.com/agentApi.do?api=main";
-            var paraMeter = string.Format("&source={0}&partnerId={1}&mobile={2}&md5={3}&partnerUserId={4}&initPwd={5}&initName={6}", new[] { Source, PartnerId, Mobile, Md5, PartnerUserId, InitPwd, InitName }.Select(v => (object)Uri.EscapeDataString(v ?? "")).ToArray());
-            var newUrl = url + paraMeter;
+            var parameters = string.Format("&source={0}&partnerId={1}&mobile={2}&md5={3}&partnerUserId={4}&initPwd={5}&initName={6}", new[] { Source, PartnerId, Mobile, Md5, PartnerUserId, InitPwd, InitName }.Select(v => (object)Uri.EscapeDataString(v ?? "")).ToArray());
+            var newUrl = url + parameters;
             this.webView2.Source = new Uri(newUrl);
         }
 
@@ -149,14 +149,14 @@ namespace MiviTra.House.Main
         {
             string baseurl = "http://fc6868.com/agentApi.do";
 
-            CookieContainer co = new CookieContainer();
-            StringBuilder buider = new StringBuilder();  //post时所要传入的参数
+            CookieContainer cookies = new CookieContainer();
+            StringBuilder builder = new StringBuilder();  //post时所要传入的参数
             foreach (var row in content)
             {
-                buider.Append(row.Key + "=" + Uri.EscapeDataString(row.Value ?? "") + "&");
+                builder.Append(row.Key + "=" + Uri.EscapeDataString(row.Value ?? "") + "&");
             }
 
-            var strParams = buider.ToString().TrimEnd('&');
+            var strParams = builder.ToString().TrimEnd('&');
 
             byte[] bytePost = Encoding.UTF8.GetBytes(strParams);
 
@@ -167,7 +167,7 @@ namespace MiviTra.House.Main
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(baseurl);
 
                 request.Method = "POST";
-                request.CookieContainer = co;
+                request.CookieContainer = cookies;
                 request.ContentType = "application/x-www-form-urlencoded";
                 request.ContentLength = bytePost.Length;
                 request.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
@@ -189,21 +189,21 @@ namespace MiviTra.House.Main
                 string redirectDetail = string.Empty;
 
 
-                using (HttpWebResponse response2 = (HttpWebResponse)request.GetResponse())
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 {
-                    redirectUrl = response2.ResponseUri.ToString();   //重定向的目标Url
-                    redirectDomain = response2.ResponseUri.Host;  //重定向的域名
-                    redirectPathandQuery = response2.ResponseUri.PathAndQuery; //重定向的Url相对路径，去掉域名部分
-                    using (StreamReader sr = new StreamReader(response2.GetResponseStream(), Encoding.UTF8))
+                    redirectUrl = response.ResponseUri.ToString();   //重定向的目标Url
+                    redirectDomain = response.ResponseUri.Host;  //重定向的域名
+                    redirectPathandQuery = response.ResponseUri.PathAndQuery; //重定向的Url相对路径，去掉域名部分
+                    using (StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
                     {
-                        responseContent = sr.ReadToEnd().ToString();
+                        responseContent = sr.ReadToEnd();
                         redirectDetail = responseContent;
                     }
                 }
 
 
                 //取重定向后域名的cookies值，通过WebView2控件保存cookies
-                foreach (Cookie item in co.GetCookies(new Uri("http://" + redirectDomain)))
+                foreach (Cookie item in cookies.GetCookies(new Uri("http://" + redirectDomain)))
                 {
                     try
                     {
@@ -230,23 +230,23 @@ namespace MiviTra.House.Main
         /// 获取对方建筑类型
         /// 住宅=1，别墅=2，店铺=3，写字楼=4，厂房=5，其它=99
         /// </summary>
-        /// <param name="bulidingType"></param>
+        /// <param name="buildingType"></param>
         /// <returns></returns>
-        private string GetBuildingType(string bulidingType)
+        private string GetBuildingType(string buildingType)
         {
-            if (bulidingType.Contains("别墅"))
+            if (buildingType.Contains("别墅"))
             {
                 return "2";
             }
-            else if (bulidingType == "商铺")
+            else if (buildingType == "商铺")
             {
                 return "3";
             }
-            else if (bulidingType == "写字楼")
+            else if (buildingType == "写字楼")
             {
                 return "4";
             }
-            else if (bulidingType.Contains("厂房"))
+            else if (buildingType.Contains("厂房"))
             {
                 return "5";
             }
@@ -258,19 +258,19 @@ namespace MiviTra.House.Main
         /// 获取房屋类型（信源）
         /// 公寓=公寓，民房=平房，多层=普通住宅，小高层=普通住宅、高层=普通住宅，多层复式=普通住宅，公寓=公寓，其它户型=其它
         /// </summary>
-        /// <param name="bulidingType"></param>
+        /// <param name="buildingType"></param>
         /// <returns></returns>
-        private string GetHouseType(string bulidingType)
+        private string GetHouseType(string buildingType)
         {
-            if (bulidingType == "公寓")
+            if (buildingType == "公寓")
             {
                 return "公寓";
             }
-            else if (bulidingType == "民房")
+            else if (buildingType == "民房")
             {
                 return "平房";
             }
-            else if (bulidingType == "多层" | bulidingType == "小高层" | bulidingType == "高层" | bulidingType == "多层复式" | bulidingType == "公寓")
+            else if (buildingType == "多层" | buildingType == "小高层" | buildingType == "高层" | buildingType == "多层复式" | buildingType == "公寓")
             {
                 return "普通住宅";
             }
@@ -285,13 +285,13 @@ namespace MiviTra.House.Main
         /// 获取房屋子类型（信源）
         /// 多层=多层、小高层=小高层、高层=高层
         /// </summary>
-        /// <param name="bulidingType"></param>
+        /// <param name="buildingType"></param>
         /// <returns></returns>
-        private string GetHouseSubType(string bulidingType)
+        private string GetHouseSubType(string buildingType)
         {
-            if (bulidingType == "多层" | bulidingType == "小高层" | bulidingType == "高层")
+            if (buildingType == "多层" | buildingType == "小高层" | buildingType == "高层")
             {
-                return bulidingType;
+                return buildingType;
             }
             else
             {
@@ -311,9 +311,9 @@ namespace MiviTra.House.Main
             List<string> equiplist = new List<string>();
 
             var infos = facilityBLL.GetList(d => d.HouseID == houseid).ToList();
-            foreach (var facilit in infos)
+            foreach (var facility in infos)
             {
-                var dictdata = GlobalData.DictDataList.Find(d => d.DictDataID == facilit.DictDataID);
+                var dictdata = GlobalData.DictDataList.Find(d => d.DictDataID == facility.DictDataID);
                 if (dictdata != null)
                 {
                     equiplist.Add(dictdata.Name);
