@@ -216,8 +216,8 @@ namespace MiviTra.House.Main.Common
                 if (tableImagePath.Count(d => string.IsNullOrEmpty(d.Value)) == 0) //如果全部都正确那么就执行群发
                 {
                     string housepics = string.Join(",", tableImagePath.Values.ToList());
-                    string smallpic_tmp = tableImagePath.Values.First();
-                    TranspondAsync(housepics, smallpic_tmp);
+                    string smallpic = tableImagePath.Values.First();
+                    TranspondAsync(housepics, smallpic);
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace MiviTra.House.Main.Common
         }
 
         //取得房子的详情DT,图片信息
-        DataTable GetHouseInfo(Guid houseid, string houseimages, string samllimage)
+        DataTable GetHouseInfo(Guid houseid, string houseimages, string smallimage)
         {
             try
             {
@@ -329,7 +329,7 @@ namespace MiviTra.House.Main.Common
                         entity.Decoration.Name);
 
                     dr["HouseImages"] = houseimages;
-                    dr["SmallImage"] = samllimage;
+                    dr["SmallImage"] = smallimage;
 
                 }
 

@@ -73,7 +73,7 @@ namespace MiviTra.House.Main.Common
         public bool IsBatchSet
         {
             get {
-                bool isbool = false;
+                bool isSet = false;
                 BatchSet bs = BatchSetBLL.GetEntity(d => d.SiteID == this.SiteID && d.UserID == GlobalData.LoginInfo.UserID);
                 if (bs != null)
                 {
@@ -82,10 +82,10 @@ namespace MiviTra.House.Main.Common
                     // The token is the MD5 of username, then password, then the fixed suffix "BK";
                     // CheckLogin and BatchHouse build it the same way.
                     token = MiviTra.Common.EncryptHelper.MD5Encrypt(username + password + "BK");
-                    isbool = true;
+                    isSet = true;
                 }
 
-                return isbool;
+                return isSet;
             }
         }
 
@@ -95,8 +95,7 @@ namespace MiviTra.House.Main.Common
         public bool IsLoginOK //验证用户名是否有效
         {
             get {
-                bool isok = MMFAPI.CheckLogin(token, username, password);
-                return isok;
+                return MMFAPI.CheckLogin(token, username, password);
             }
         }
 
@@ -113,8 +112,7 @@ namespace MiviTra.House.Main.Common
                 // This local token hides the field, so checking login here uses only the arguments
                 // and leaves the stored credentials unchanged.
                 string token = MiviTra.Common.EncryptHelper.MD5Encrypt(username + password + "BK");
-                bool isok = MMFAPI.CheckLogin(token, username, password);
-                return isok;
+                return MMFAPI.CheckLogin(token, username, password);
             }
             catch (Exception ex)
             {
@@ -245,7 +243,7 @@ namespace MiviTra.House.Main.Common
         }
 
         //取得房子的详情DT,图片信息
-        DataTable GetHouseSaleInfo(Guid houseid, string houseimages, string samllimage)
+        DataTable GetHouseSaleInfo(Guid houseid, string houseimages, string smallimage)
         {
             try
             {
@@ -301,7 +299,7 @@ namespace MiviTra.House.Main.Common
                         entity.Decoration.Name);
 
                     dr["HouseImages"] = houseimages;
-                    dr["SmallImage"] = samllimage;
+                    dr["SmallImage"] = smallimage;
 
                 }
 
@@ -404,8 +402,7 @@ namespace MiviTra.House.Main.Common
             try
             {
                 DataTable dt = GetHouseRentInfo(HouseRent.HouseID, houseimages, smallimage);
-                bool b = MMFAPI.TranspondForRent(token, username, password, dt);
-                return b;
+                return MMFAPI.TranspondForRent(token, username, password, dt);
             }
             catch (Exception e)
             {
@@ -414,7 +411,7 @@ namespace MiviTra.House.Main.Common
         }
 
         //取得房子的详情DT,图片信息
-        DataTable GetHouseRentInfo(Guid houseid, string houseimages, string samllimage)
+        DataTable GetHouseRentInfo(Guid houseid, string houseimages, string smallimage)
         {
             try
             {
@@ -460,7 +457,7 @@ namespace MiviTra.House.Main.Common
                         entity.Decoration.Name);
 
                     dr["HouseImages"] = houseimages;
-                    dr["SmallImage"] = samllimage;
+                    dr["SmallImage"] = smallimage;
 
                 }
 
