@@ -45,8 +45,8 @@ namespace MiviTra.House.Main.Common
             {
                 for (int i = 0; i < chklist.Items.Count; i++)
                 {
-                    DictData de = chklist.Items[i].Value as  DictData;
-                    if (list.Contains(de))
+                    DictData dictData = chklist.Items[i].Value as  DictData;
+                    if (list.Contains(dictData))
                     {
                         chklist.SetItemChecked(i, true);
                     }

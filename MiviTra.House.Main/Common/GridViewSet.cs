@@ -76,7 +76,7 @@ namespace MiviTra.House.Main.Common
                     {
                         //设置行样式         
                         e.Info.Appearance.BackColor = Color.AntiqueWhite;
-                        e.Info.DisplayText = "" + "G" + e.RowHandle.ToString();
+                        e.Info.DisplayText = "G" + e.RowHandle.ToString();
                     }
                 }
             };
@@ -105,7 +105,7 @@ namespace MiviTra.House.Main.Common
                     {
                         //设置行样式         
                         e.Info.Appearance.BackColor = Color.AntiqueWhite;
-                        e.Info.DisplayText = "" + "G" + e.RowHandle.ToString();
+                        e.Info.DisplayText = "G" + e.RowHandle.ToString();
                     }
                 }
             };
@@ -125,7 +125,7 @@ namespace MiviTra.House.Main.Common
             // If the user cancels, nothing is exported.
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                string exportFilePath = sfd.FileName.ToString();
+                string exportFilePath = sfd.FileName;
                 XlsExportOptions options = new XlsExportOptions();
                 // Cells are written as their display text, not as typed values.
                 options.TextExportMode = TextExportMode.Text;
