@@ -40,8 +40,8 @@ namespace MiviTra.House.Main
         {
             // The Guid is appended in its default hyphenated form, for example
             // userid=xxxxxxxx-xxxx-xxxx-xxxx-xxxxxxxxxxxx, without URL encoding.
-            string text = "http://wx.vendor.example/subscribe/?userid=" + this._userid;
-            InitWebView(text);
+            string url = "http://wx.vendor.example/subscribe/?userid=" + this._userid;
+            InitWebView(url);
         }
 
 

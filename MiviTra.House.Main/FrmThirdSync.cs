@@ -12,8 +12,6 @@ namespace MiviTra.House.Main
 
         private WebView webView;
 
-        private Guid _userid;
-
 
         public string Url { get; set; }
 
