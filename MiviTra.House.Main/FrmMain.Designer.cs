@@ -40,7 +40,7 @@ namespace MiviTra.House.Main
             this.panelButtons = new System.Windows.Forms.FlowLayoutPanel();
             this.sBtnRentMass = new DevExpress.XtraEditors.SimpleButton();
             this.sBtnTaskAdd = new DevExpress.XtraEditors.SimpleButton();
-            this.sBtnTraking = new DevExpress.XtraEditors.SimpleButton();
+            this.sBtnTracking = new DevExpress.XtraEditors.SimpleButton();
             this.sBtnHT = new DevExpress.XtraEditors.SimpleButton();
             this.btnYJFC = new DevExpress.XtraEditors.SimpleButton();
             this.sBtnLMAdd = new DevExpress.XtraEditors.SimpleButton();
@@ -189,7 +189,7 @@ namespace MiviTra.House.Main
             // 
             this.panelButtons.Controls.Add(this.sBtnRentMass);
             this.panelButtons.Controls.Add(this.sBtnTaskAdd);
-            this.panelButtons.Controls.Add(this.sBtnTraking);
+            this.panelButtons.Controls.Add(this.sBtnTracking);
             this.panelButtons.Controls.Add(this.sBtnHT);
             this.panelButtons.Controls.Add(this.btnYJFC);
             this.panelButtons.Controls.Add(this.sBtnLMAdd);
@@ -214,12 +214,12 @@ namespace MiviTra.House.Main
             this.sBtnTaskAdd.Text = "新增房源";
             this.sBtnTaskAdd.Click += new System.EventHandler(this.sBtnTaskAdd_Click);
             // 
-            // sBtnTraking
+            // sBtnTracking
             // 
-            this.sBtnTraking.Name = "sBtnTraking";
-            this.sBtnTraking.Size = new System.Drawing.Size(120, 60);
-            this.sBtnTraking.Text = "房源跟进";
-            this.sBtnTraking.Click += new System.EventHandler(this.sBtnTraking_Click);
+            this.sBtnTracking.Name = "sBtnTracking";
+            this.sBtnTracking.Size = new System.Drawing.Size(120, 60);
+            this.sBtnTracking.Text = "房源跟进";
+            this.sBtnTracking.Click += new System.EventHandler(this.sBtnTracking_Click);
             // 
             // sBtnHT
             // 
@@ -314,7 +314,7 @@ namespace MiviTra.House.Main
         private System.Windows.Forms.FlowLayoutPanel panelButtons;
         private DevExpress.XtraEditors.SimpleButton sBtnRentMass;
         private DevExpress.XtraEditors.SimpleButton sBtnTaskAdd;
-        private DevExpress.XtraEditors.SimpleButton sBtnTraking;
+        private DevExpress.XtraEditors.SimpleButton sBtnTracking;
         private DevExpress.XtraEditors.SimpleButton sBtnHT;
         private DevExpress.XtraEditors.SimpleButton btnYJFC;
         private DevExpress.XtraEditors.SimpleButton sBtnLMAdd;

@@ -230,7 +230,7 @@ namespace MiviTra.House.Main
             MsgBox.Message(this.notOpenMessage);
         }
 
-        private void sBtnTraking_Click(object sender, EventArgs e)
+        private void sBtnTracking_Click(object sender, EventArgs e)
         {
             MsgBox.Message(this.notOpenMessage);
         }
