@@ -7,6 +7,7 @@ using MiviTra.House.SyncData;
 using Newtonsoft.Json;
 using System.IO;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using MiviTra.House.Main;
 using MiviTra.House.Model;
@@ -70,7 +71,10 @@ namespace MiviTra.House.Tests
                     using (var modals = new ModalDriver(null, null))
                     {
                         form.Show();
-                        Assert.False(form.CheckUpdate(false));     // the test runner's folder holds no AutoUpdater.exe
+                        var check = Task.Run(() => form.CheckUpdate(false));     // on a worker, as the sign-in window runs it
+                        while (!check.IsCompleted)
+                            Application.DoEvents();
+                        Assert.False(check.Result);     // the test runner's folder holds no AutoUpdater.exe
                         Assert.Equal(new[] { "发现新版本，请立即更新！", "没有找到更新程序！" }, modals.Messages);
                     }
                 });
@@ -84,38 +88,38 @@ namespace MiviTra.House.Tests
         [Fact]
         public void RunSyncSendsNewRowsPendingDeletesAndHouseImagesAndMarksThemDone()
         {
-            UiThread.Run(() =>
-            {
-                LoginInfo info = ServiceTests.SignIn();
-                string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-                Directory.CreateDirectory(dir);
-                GlobalData.SettingFilePath = Path.Combine(dir, "setting.xml");
-                GlobalData.HousePicRootDir = dir + Path.DirectorySeparatorChar;
+            // The calls to the server run off the window thread, as the program makes them (sign-in
+            // on a worker, RunSYNC in bgwSYNC): under Mono a blocking call on that thread can wait
+            // for work posted to it.
+            LoginInfo info = ServiceTests.SignIn();
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            GlobalData.SettingFilePath = Path.Combine(dir, "setting.xml");
+            GlobalData.HousePicRootDir = dir + Path.DirectorySeparatorChar;
 
-                var deptBLL = IOCFactory.GetBLLService<IDepartmentBLL>();
-                Company company = IOCFactory.GetBLLService<ICompanyBLL>().GetEntity(c => c.CompanyID == info.CompanyID);
-                var kept = new Department { Name = "新门店", CompanyID = info.CompanyID, Company = company };
-                var removed = new Department { Name = "撤店", CompanyID = info.CompanyID, Company = company };
-                Assert.True(deptBLL.Add(kept));
-                Assert.True(deptBLL.Add(removed));
-                Assert.True(deptBLL.Remove(removed));
-                string picture = Guid.NewGuid() + ".jpg";
-                File.WriteAllBytes(Path.Combine(dir, picture), new byte[] { 1, 2, 3 });
-                Assert.True(IOCFactory.GetBLLService<IHouseImageBLL>().Add(new HouseImage { HouseID = Guid.NewGuid(), Path = picture, UserID = info.UserID, LastUpdate = DateTime.Now }));
+            var deptBLL = IOCFactory.GetBLLService<IDepartmentBLL>();
+            Company company = IOCFactory.GetBLLService<ICompanyBLL>().GetEntity(c => c.CompanyID == info.CompanyID);
+            var kept = new Department { Name = "新门店", CompanyID = info.CompanyID, Company = company };
+            var removed = new Department { Name = "撤店", CompanyID = info.CompanyID, Company = company };
+            Assert.True(deptBLL.Add(kept));
+            Assert.True(deptBLL.Add(removed));
+            Assert.True(deptBLL.Remove(removed));
+            string picture = Guid.NewGuid() + ".jpg";
+            File.WriteAllBytes(Path.Combine(dir, picture), new byte[] { 1, 2, 3 });
+            Assert.True(IOCFactory.GetBLLService<IHouseImageBLL>().Add(new HouseImage { HouseID = Guid.NewGuid(), Path = picture, UserID = info.UserID, LastUpdate = DateTime.Now }));
 
-                using (var form = new FrmMain())
-                {
-                    form.RunSYNC();
-                }
+            FrmMain form = null;
+            UiThread.Run(() => form = new FrmMain());
+            form.RunSYNC();
+            UiThread.Run(() => form.Dispose());
 
-                var api = new APISoapClient();
-                Assert.Single(api.GetSyncDataSetForSingleTable(info.Token, info.UserID, "Department", "DepartmentID='" + kept.DepartmentID + "'", "").Tables[0].Rows);
-                var deletes = JsonConvert.DeserializeObject<List<SyncDeleteDto>>(api.GetSyncDeleteList(info.Token, info.UserID, null));
-                Assert.Contains(deletes, d => d.TableName == "Department" && d.KeyValue == removed.DepartmentID);
-                Assert.Empty(api.GetImageListNeededUpload(info.Token, info.UserID, new[] { picture }));
-                Assert.DoesNotContain(new Synchronization().GetSyncTaskToServer(), t => t.KeyValue == removed.DepartmentID);
-                Assert.NotNull(new ConfigHelper(GlobalData.SettingFilePath).GetConfigValue("LastSyncTime"));
-            });
+            var api = new APISoapClient();
+            Assert.Single(api.GetSyncDataSetForSingleTable(info.Token, info.UserID, "Department", "DepartmentID='" + kept.DepartmentID + "'", "").Tables[0].Rows);
+            var deletes = JsonConvert.DeserializeObject<List<SyncDeleteDto>>(api.GetSyncDeleteList(info.Token, info.UserID, null));
+            Assert.Contains(deletes, d => d.TableName == "Department" && d.KeyValue == removed.DepartmentID);
+            Assert.Empty(api.GetImageListNeededUpload(info.Token, info.UserID, new[] { picture }));
+            Assert.DoesNotContain(new Synchronization().GetSyncTaskToServer(), t => t.KeyValue == removed.DepartmentID);
+            Assert.NotNull(new ConfigHelper(GlobalData.SettingFilePath).GetConfigValue("LastSyncTime"));
         }
     }
 }
